@@ -1,0 +1,858 @@
+namespace MODEL {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetReceivableTransportInformation")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class DataSetReceivableTransportInformation : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_ReceivableTransportInformationRow : global::System.Data.DataRow {
+            private V_ReceivableTransportInformationDataTable tableV_ReceivableTransportInformation;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_Trans {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_TransColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_Trans”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_TransColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_Trans {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_TransColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_Trans”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_TransColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal F_OilAddCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.F_OilAddChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“F_OilAddCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.F_OilAddChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal F_TransCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.F_TransChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“F_TransCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.F_TransChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PriceMode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.PriceModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“PriceMode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.PriceModeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PriceCurrency {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.PriceCurrencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“PriceCurrency”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.PriceCurrencyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Un_Trans {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.Un_TransColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“Un_Trans”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.Un_TransColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_RouterBork {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_RouterBorkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_RouterBork”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_RouterBorkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_PushTruck {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_PushTruckColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_PushTruck”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_PushTruckColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_PushDay {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_PushDayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_PushDay”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_PushDayColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_PushNight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_PushNightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_PushNight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_PushNightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_Wait {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_WaitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_Wait”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_WaitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_Wait {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_WaitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_Wait”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_WaitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_Safety {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_SafetyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_Safety”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_SafetyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_MutDP {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_MutDPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_MutDP”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_MutDPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_MutDP {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_MutDPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_MutDP”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_MutDPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_Bork {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_BorkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_Bork”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_BorkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_Rocase {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_RocaseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_Rocase”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_RocaseColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_Manifest {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_ManifestColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_Manifest”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_ManifestColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_ManifestDel {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_ManifestDelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_ManifestDel”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_ManifestDelColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_InStock {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_InStockColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_InStock”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_InStockColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_OutStock {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_OutStockColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_OutStock”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_OutStockColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CN_OtheChareRmk {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.CN_OtheChareRmkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_OtheChareRmk”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_OtheChareRmkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HK_OtheChareRmk {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.HK_OtheChareRmkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_OtheChareRmk”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_OtheChareRmkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CN_Remk {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.CN_RemkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_Remk”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_RemkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HK_Remk {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.HK_RemkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_Remk”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_RemkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CN_CSIsAuditing {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.CN_CSIsAuditingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_CSIsAuditing”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_CSIsAuditingColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HK_CSIsAuditing {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.HK_CSIsAuditingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_CSIsAuditing”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_CSIsAuditingColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CSIsAuditing {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.CSIsAuditingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CSIsAuditing”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CSIsAuditingColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HK_ReiCurrency {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.HK_ReiCurrencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_ReiCurrency”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_ReiCurrencyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_RouterBorkCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_RouterBorkChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_RouterBorkCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_RouterBorkChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_HighWayCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_HighWayChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_HighWayCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_HighWayChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_PushDayCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_PushDayChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_PushDayCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_PushDayChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_PushTruckCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_PushTruckChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_PushTruckCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_PushTruckChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_LoadGoodsCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_LoadGoodsChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_LoadGoodsCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_LoadGoodsChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_UnLoadGoodsCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_UnLoadGoodsChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_UnLoadGoodsCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_UnLoadGoodsChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_PushNightCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_PushNightChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_PushNightCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_PushNightChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_WaitCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_WaitChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_WaitCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_WaitChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_WaitCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_WaitChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_WaitCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_WaitChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_SafetyAddCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_SafetyAddChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_SafetyAddCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_SafetyAddChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_SafetyRate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_SafetyRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_SafetyRate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_SafetyRateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_SafetyCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_SafetyChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_SafetyCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_SafetyChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_MutDPCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_MutDPChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_MutDPCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_MutDPChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_MutDPCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_MutDPChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_MutDPCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_MutDPChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_BorkCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_BorkChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_BorkCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_BorkChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_RuleCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_RuleChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_RuleCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_RuleChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_RocaseCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_RocaseChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_RocaseCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_RocaseChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_ManifestCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_ManifestChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_ManifestCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_ManifestChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_ManifestDelCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_ManifestDelChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_ManifestDelCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_ManifestDelChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_InStockCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_InStockChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_InStockCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_InStockChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_OutStockCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_OutStockChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_OutStockCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_OutStockChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CN_OtherCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.CN_OtherChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“CN_OtherCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.CN_OtherChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_OtherCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_OtherChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_OtherCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_OtherChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_LoadGoodsCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_LoadGoodsChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_LoadGoodsCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_LoadGoodsChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HK_UnLoadGoodsCharge {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_ReceivableTransportInformation.HK_UnLoadGoodsChargeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“HK_UnLoadGoodsCharge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.HK_UnLoadGoodsChargeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BussinType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_ReceivableTransportInformation.BussinTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_ReceivableTransportInformation”中列“BussinType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_ReceivableTransportInformation.BussinTypeColumn] = value;
+                }
+            }
+        }
+    }
+}
+#pragma warning restore 1591
