@@ -3,7 +3,7 @@ namespace MODEL.PublicControl
     /// <summary>
     /// 司机查询 物查询交运出账，出账调拨清单
     /// </summary>
-    public class InputSelectTransVehicleOutMoney
+    public class InputSelectTransVehicleOutMoney : InputSelectParameter
     {
         public InputSelectTransVehicleOutMoney()
         {
