@@ -4,18 +4,10 @@ namespace MODEL {
     /// <summary>
     ///表示类型化数据集的类。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetV_ReceivableTransportInformation")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetV_ReceivableTransportInformation : global::System.Data.DataSet {
         /// <summary>
         ///表示“V_ReceivableTransportInformation”表的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_ReceivableTransportInformationRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -591,8 +583,8 @@ namespace MODEL {
                 get {
                     try {
                         // TransTotal is read straight from its own column. Nothing in this row
-                        // adds up the separate charge properties into it, so changing a charge
-                        // does not update this value.
+                        // adds up the separate charge properties into it; the column's expression
+                        // (InitExpressions) does, so changing a charge updates this value.
                         return ((decimal)(this[this.tableV_ReceivableTransportInformation.TransTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -608,8 +600,8 @@ namespace MODEL {
             public decimal CaozuoTotal {
                 get {
                     try {
-                        // CaozuoTotal is likewise a stored value. It is never worked out from the
-                        // load, unload or manifest charges shown here.
+                        // CaozuoTotal is likewise its column's expression, over the operating
+                        // charges, load and unload charges included, manifest charges not.
                         return ((decimal)(this[this.tableV_ReceivableTransportInformation.CaozuoTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {

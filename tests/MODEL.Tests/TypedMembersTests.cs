@@ -93,7 +93,7 @@ namespace MODEL.Tests
             if (add == null) return;
             var args = add.GetParameters().Select((p, i) => Sample(p.ParameterType, i + 1)).ToArray();
             var row = (DataRow)add.Invoke(table, args);
-            foreach (var p in add.GetParameters())
+            foreach (var p in add.GetParameters().Where(p => table.Columns[p.Name].Expression == ""))
                 Assert.True(args[p.Position].Equals(row[p.Name]) || args[p.Position] is byte[],
                     table.TableName + ": Add" + table.TableName + "Row puts " + p.Name + " elsewhere");
             var find = table.GetType().GetMethods().FirstOrDefault(m => m.Name.StartsWith("FindBy"));
