@@ -45,14 +45,6 @@ namespace MODEL {
                 }
             }
             
-            public event T_Balance_AccountCheckingOrder_DetailsRowChangeEventHandler T_Balance_AccountCheckingOrder_DetailsRowChanging;
-            
-            public event T_Balance_AccountCheckingOrder_DetailsRowChangeEventHandler T_Balance_AccountCheckingOrder_DetailsRowChanged;
-            
-            public event T_Balance_AccountCheckingOrder_DetailsRowChangeEventHandler T_Balance_AccountCheckingOrder_DetailsRowDeleting;
-            
-            public event T_Balance_AccountCheckingOrder_DetailsRowChangeEventHandler T_Balance_AccountCheckingOrder_DetailsRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddT_Balance_AccountCheckingOrder_DetailsRow(T_Balance_AccountCheckingOrder_DetailsRow row) {
                 this.Rows.Add(row);

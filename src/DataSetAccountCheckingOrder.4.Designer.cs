@@ -10,6 +10,614 @@ namespace MODEL {
         ///</summary>
         public partial class T_Balance_AccountCheckingOrder_ZGDetailsRow : global::System.Data.DataRow {
             
+            private T_Balance_AccountCheckingOrder_ZGDetailsDataTable tableT_Balance_AccountCheckingOrder_ZGDetails;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_Balance_AccountCheckingOrder_ZGDetailsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_Balance_AccountCheckingOrder_ZGDetails = ((T_Balance_AccountCheckingOrder_ZGDetailsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AccountCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.AccountCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“AccountCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.AccountCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ReturnRowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ReturnRowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“ReturnRowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ReturnRowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AttemperVehicleCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.AttemperVehicleCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“AttemperVehicleCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.AttemperVehicleCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DispatchingCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.DispatchingCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“DispatchingCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.DispatchingCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company_Name_CH {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Company_Name_CHColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Company_Name_CH”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Company_Name_CHColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportCompanyCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransportCompanyCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“TransportCompanyCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransportCompanyCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportCompanyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransportCompanyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“TransportCompanyName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransportCompanyNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ModifyDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ModifyDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“ModifyDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ModifyDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CarNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.CarNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“CarNumber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.CarNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Trans_Model {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Trans_ModelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Trans_Model”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Trans_ModelColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RegTrans_Model {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.RegTrans_ModelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“RegTrans_Model”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.RegTrans_ModelColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BalanceTrans_Model {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.BalanceTrans_ModelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“BalanceTrans_Model”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.BalanceTrans_ModelColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ComputeVehicleDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ComputeVehicleDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“ComputeVehicleDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ComputeVehicleDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime FinishDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.FinishDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“FinishDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.FinishDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal StartPlaceID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.StartPlaceIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“StartPlaceID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.StartPlaceIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StartPlaceName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.StartPlaceNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“StartPlaceName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.StartPlaceNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TransferPlaceID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransferPlaceIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“TransferPlaceID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransferPlaceIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransferPlaceName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransferPlaceNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“TransferPlaceName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransferPlaceNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal EndPlaceID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.EndPlaceIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“EndPlaceID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.EndPlaceIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EndPlaceName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.EndPlaceNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“EndPlaceName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.EndPlaceNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SumExpensesWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.SumExpensesWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“SumExpensesWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.SumExpensesWeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OperationType {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OperationTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“OperationType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OperationTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReturnType {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ReturnTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“ReturnType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.ReturnTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TransFee {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransFeeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“TransFee”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TransFeeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PayRemark {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.PayRemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“PayRemark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.PayRemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RegRemark {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.RegRemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“RegRemark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.RegRemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AttemperRemark {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.AttemperRemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“AttemperRemark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.AttemperRemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TotalFee {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TotalFeeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“TotalFee”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.TotalFeeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_One {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_OneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_One”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_OneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_Two {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_TwoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_Two”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_TwoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_Three {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_ThreeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_Three”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_ThreeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_Four {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_FourColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_Four”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_FourColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_Five {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_FiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_Five”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_FiveColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_Six {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_SixColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_Six”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_SixColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_Seven {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_SevenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_Seven”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_SevenColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Fee_Eight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_EightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“Fee_Eight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.Fee_EightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OtherFee_One {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_OneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“OtherFee_One”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_OneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OtherFee_Two {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_TwoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“OtherFee_Two”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_TwoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OtherFee_Three {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_ThreeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“OtherFee_Three”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_ThreeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OtherFee_Four {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_FourColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Balance_AccountCheckingOrder_ZGDetails”中列“OtherFee_Four”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Balance_AccountCheckingOrder_ZGDetails.OtherFee_FourColumn] = value;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OtherFee_Five {
                 get {
