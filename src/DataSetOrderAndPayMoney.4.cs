@@ -13,11 +13,8 @@ namespace MODEL {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
 
-    [Serializable, ToolboxItem(true), DesignerCategory("code"), HelpKeyword("vs.data.DataSet"), XmlSchemaProvider("GetTypedDataSetSchema"), XmlRoot("DataSetOrderAndPayMoney"), GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetOrderAndPayMoney : DataSet {
-        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_OrderAndPayMoneyRow : DataRow {
-            private V_OrderAndPayMoneyDataTable tableV_OrderAndPayMoney;
             [DebuggerNonUserCode]
             public bool IsShipperNameNull() {
                 return this.IsNull(this.tableV_OrderAndPayMoney.ShipperNameColumn);

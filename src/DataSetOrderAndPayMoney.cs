@@ -135,10 +135,7 @@ namespace MODEL {
         /// <summary>
         ///表示强类型行的类。
         ///</summary>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_OrderAndPayMoneyRow : DataRow {
-            
-            private V_OrderAndPayMoneyDataTable tableV_OrderAndPayMoney;
 
             [DebuggerNonUserCode()]
             internal V_OrderAndPayMoneyRow(DataRowBuilder rb) : 
@@ -814,22 +811,6 @@ namespace MODEL {
                 set {
                     this[this.tableV_OrderAndPayMoney.CompaniedWithWaybillColumn] = value;
                 }
-            }
-        }
-        
-        /// <summary>
-        ///表示强类型行事件的类。
-        ///</summary>
-        public class V_OrderAndPayMoneyRowChangeEvent : EventArgs {
-            
-            private V_OrderAndPayMoneyRow eventRow;
-            
-            private DataRowAction eventAction;
-            
-            [DebuggerNonUserCode()]
-            public V_OrderAndPayMoneyRowChangeEvent(V_OrderAndPayMoneyRow row, DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
             }
         }
     }
