@@ -388,50 +388,6 @@ namespace MODEL {
                 }
             }
             
-            public event T_OutExcelMonth_Info1RowChangeEventHandler T_OutExcelMonth_Info1RowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.fv += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.fv -= value;
-                }
-            }
-
-            public event T_OutExcelMonth_Info1RowChangeEventHandler T_OutExcelMonth_Info1RowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.fw += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.fw -= value;
-                }
-            }
-
-            public event T_OutExcelMonth_Info1RowChangeEventHandler T_OutExcelMonth_Info1RowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.fx += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.fx -= value;
-                }
-            }
-
-            public event T_OutExcelMonth_Info1RowChangeEventHandler T_OutExcelMonth_Info1RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.fy += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.fy -= value;
-                }
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddT_OutExcelMonth_Info1Row(T_OutExcelMonth_Info1Row row) {
                 this.Rows.Add(row);

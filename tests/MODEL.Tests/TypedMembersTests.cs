@@ -28,6 +28,17 @@ namespace MODEL.Tests
             return null;
         }
 
+        /// <summary>The generator writes a column name that is no identifier with '_' for each other character.</summary>
+        static string Identifier(string columnName)
+        {
+            return new string(columnName.Select(c => char.IsLetterOrDigit(c) || c == '_' ? c : '_').ToArray());
+        }
+
+        static DataColumn ColumnOf(DataTable table, string memberName)
+        {
+            return table.Columns.Cast<DataColumn>().SingleOrDefault(c => Identifier(c.ColumnName) == memberName);
+        }
+
         public static TheoryData<Type> DataSets()
         {
             var data = new TheoryData<Type>();
@@ -51,7 +62,7 @@ namespace MODEL.Tests
                 foreach (var colProp in table.GetType().GetProperties().Where(p => p.PropertyType == typeof(DataColumn)))
                 {
                     var col = (DataColumn)colProp.GetValue(table);
-                    Assert.True(col != null && col.Table == table && colProp.Name == col.ColumnName + "Column",
+                    Assert.True(col != null && col.Table == table && colProp.Name == Identifier(col.ColumnName) + "Column",
                         table.TableName + "." + colProp.Name + " gives " + (col == null ? "null" : col.ColumnName));
                 }
                 AddRowPutsEachValueInItsColumn(table);
@@ -63,8 +74,8 @@ namespace MODEL.Tests
                     object value = Sample(p.PropertyType);
                     if (value == null || p.GetSetMethod() == null || p.GetIndexParameters().Length > 0) continue;
                     string where = table.TableName + "." + p.Name;
-                    Assert.True(table.Columns.Contains(p.Name), where + " has no column of its name");
-                    var col = table.Columns[p.Name];
+                    var col = ColumnOf(table, p.Name);
+                    Assert.True(col != null, where + " has no column of its name");
                     if (col.ReadOnly || col.Expression != "") continue;
                     p.SetValue(row, value);
                     Assert.True(value.Equals(row[col]) || value is byte[], where + " writes another column");
@@ -93,12 +104,12 @@ namespace MODEL.Tests
             if (add == null) return;
             var args = add.GetParameters().Select((p, i) => Sample(p.ParameterType, i + 1)).ToArray();
             var row = (DataRow)add.Invoke(table, args);
-            foreach (var p in add.GetParameters().Where(p => table.Columns[p.Name].Expression == ""))
-                Assert.True(args[p.Position].Equals(row[p.Name]) || args[p.Position] is byte[],
+            foreach (var p in add.GetParameters().Where(p => ColumnOf(table, p.Name).Expression == ""))
+                Assert.True(args[p.Position].Equals(row[ColumnOf(table, p.Name)]) || args[p.Position] is byte[],
                     table.TableName + ": Add" + table.TableName + "Row puts " + p.Name + " elsewhere");
             var find = table.GetType().GetMethods().FirstOrDefault(m => m.Name.StartsWith("FindBy"));
             if (find != null)
-                Assert.Same(row, find.Invoke(table, find.GetParameters().Select(p => row[p.Name]).ToArray()));
+                Assert.Same(row, find.Invoke(table, find.GetParameters().Select(p => row[ColumnOf(table, p.Name)]).ToArray()));
             table.Rows.Remove(row);
         }
 
