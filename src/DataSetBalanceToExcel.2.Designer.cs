@@ -8,7 +8,168 @@ namespace MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_baseTrans_RegisterVehicleTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnRegisterVehicleType;
+            
+            private global::System.Data.DataColumn columnLineType;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_RegisterVehicleTypeDataTable() {
+                this.TableName = "T_baseTrans_RegisterVehicleType";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_baseTrans_RegisterVehicleTypeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_baseTrans_RegisterVehicleTypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegisterVehicleTypeColumn {
+                get {
+                    return this.columnRegisterVehicleType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LineTypeColumn {
+                get {
+                    return this.columnLineType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_RegisterVehicleTypeRow this[int index] {
+                get {
+                    return ((T_baseTrans_RegisterVehicleTypeRow)(this.Rows[index]));
+                }
+            }
+            
+            public event T_baseTrans_RegisterVehicleTypeRowChangeEventHandler T_baseTrans_RegisterVehicleTypeRowChanging;
+            
+            public event T_baseTrans_RegisterVehicleTypeRowChangeEventHandler T_baseTrans_RegisterVehicleTypeRowChanged;
+            
+            public event T_baseTrans_RegisterVehicleTypeRowChangeEventHandler T_baseTrans_RegisterVehicleTypeRowDeleting;
+            
+            public event T_baseTrans_RegisterVehicleTypeRowChangeEventHandler T_baseTrans_RegisterVehicleTypeRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_baseTrans_RegisterVehicleTypeRow(T_baseTrans_RegisterVehicleTypeRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_RegisterVehicleTypeRow AddT_baseTrans_RegisterVehicleTypeRow(string RegisterVehicleType, string LineType) {
+                T_baseTrans_RegisterVehicleTypeRow rowT_baseTrans_RegisterVehicleTypeRow = ((T_baseTrans_RegisterVehicleTypeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        RegisterVehicleType,
+                        LineType};
+                rowT_baseTrans_RegisterVehicleTypeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_baseTrans_RegisterVehicleTypeRow);
+                return rowT_baseTrans_RegisterVehicleTypeRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_baseTrans_RegisterVehicleTypeDataTable cln = ((T_baseTrans_RegisterVehicleTypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_baseTrans_RegisterVehicleTypeDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRegisterVehicleType = base.Columns["RegisterVehicleType"];
+                this.columnLineType = base.Columns["LineType"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRegisterVehicleType = new global::System.Data.DataColumn("RegisterVehicleType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegisterVehicleType);
+                this.columnLineType = new global::System.Data.DataColumn("LineType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineType);
+                this.columnRegisterVehicleType.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_baseTrans_RegisterVehicleTypeRow NewT_baseTrans_RegisterVehicleTypeRow() {
+                return ((T_baseTrans_RegisterVehicleTypeRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_baseTrans_RegisterVehicleTypeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_baseTrans_RegisterVehicleTypeRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_baseTrans_RegisterVehicleTypeRowChanged != null)) {
+                    this.T_baseTrans_RegisterVehicleTypeRowChanged(this, new T_baseTrans_RegisterVehicleTypeRowChangeEvent(((T_baseTrans_RegisterVehicleTypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_baseTrans_RegisterVehicleTypeRowChanging != null)) {
+                    this.T_baseTrans_RegisterVehicleTypeRowChanging(this, new T_baseTrans_RegisterVehicleTypeRowChangeEvent(((T_baseTrans_RegisterVehicleTypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_baseTrans_RegisterVehicleTypeRowDeleted != null)) {
+                    this.T_baseTrans_RegisterVehicleTypeRowDeleted(this, new T_baseTrans_RegisterVehicleTypeRowChangeEvent(((T_baseTrans_RegisterVehicleTypeRow)(e.Row)), e.Action));
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {

@@ -436,7 +436,6 @@ namespace MODEL {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_Balance_ToExcel_OperationCost_ScatterRow : global::System.Data.DataRow {
             
             private V_Balance_ToExcel_OperationCost_ScatterDataTable tableV_Balance_ToExcel_OperationCost_Scatter;

@@ -13,24 +13,24 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hf != null)) {
-                    this.hf(this, new V_Balance_ToExcel_OperationCost_All_HKS_ctRowChangeEvent(((V_Balance_ToExcel_OperationCost_All_HKS_ctRow)(e.Row)), e.Action));
+                if ((this.V_Balance_ToExcel_OperationCost_All_HKS_ctRowChanging != null)) {
+                    this.V_Balance_ToExcel_OperationCost_All_HKS_ctRowChanging(this, new V_Balance_ToExcel_OperationCost_All_HKS_ctRowChangeEvent(((V_Balance_ToExcel_OperationCost_All_HKS_ctRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.hi != null)) {
-                    this.hi(this, new V_Balance_ToExcel_OperationCost_All_HKS_ctRowChangeEvent(((V_Balance_ToExcel_OperationCost_All_HKS_ctRow)(e.Row)), e.Action));
+                if ((this.V_Balance_ToExcel_OperationCost_All_HKS_ctRowDeleted != null)) {
+                    this.V_Balance_ToExcel_OperationCost_All_HKS_ctRowDeleted(this, new V_Balance_ToExcel_OperationCost_All_HKS_ctRowChangeEvent(((V_Balance_ToExcel_OperationCost_All_HKS_ctRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.hh != null)) {
-                    this.hh(this, new V_Balance_ToExcel_OperationCost_All_HKS_ctRowChangeEvent(((V_Balance_ToExcel_OperationCost_All_HKS_ctRow)(e.Row)), e.Action));
+                if ((this.V_Balance_ToExcel_OperationCost_All_HKS_ctRowDeleting != null)) {
+                    this.V_Balance_ToExcel_OperationCost_All_HKS_ctRowDeleting(this, new V_Balance_ToExcel_OperationCost_All_HKS_ctRowChangeEvent(((V_Balance_ToExcel_OperationCost_All_HKS_ctRow)(e.Row)), e.Action));
                 }
             }
 

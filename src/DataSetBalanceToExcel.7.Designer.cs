@@ -552,7 +552,6 @@ namespace MODEL {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_Balance_ToExcel_OperationEverydayRow : global::System.Data.DataRow {
             
             private V_Balance_ToExcel_OperationEverydayDataTable tableV_Balance_ToExcel_OperationEveryday;

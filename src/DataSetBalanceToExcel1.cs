@@ -6,12 +6,6 @@ namespace MODEL
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetBalanceToExcel : global::System.Data.DataSet {
-        /// <summary>
-        /// Signature shared by the typed row events. Handlers receive the table as sender and the
-        /// affected row with its action.
-        /// </summary>
-        public delegate void V_Balance_ToExcel_OperationCost_ScatterRowChangeEventHandler(object sender, V_Balance_ToExcel_OperationCost_ScatterRowChangeEvent e);
-        
         public partial class V_Balance_ToExcel_OperationCost_Scatter_shortDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -22,32 +16,32 @@ namespace MODEL
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gu != null)) {
-                    this.gu(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
+                if ((this.V_Balance_ToExcel_OperationCost_Scatter_shortRowChanged != null)) {
+                    this.V_Balance_ToExcel_OperationCost_Scatter_shortRowChanged(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gt != null)) {
-                    this.gt(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
+                if ((this.V_Balance_ToExcel_OperationCost_Scatter_shortRowChanging != null)) {
+                    this.V_Balance_ToExcel_OperationCost_Scatter_shortRowChanging(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gw != null)) {
-                    this.gw(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
+                if ((this.V_Balance_ToExcel_OperationCost_Scatter_shortRowDeleted != null)) {
+                    this.V_Balance_ToExcel_OperationCost_Scatter_shortRowDeleted(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gv != null)) {
-                    this.gv(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
+                if ((this.V_Balance_ToExcel_OperationCost_Scatter_shortRowDeleting != null)) {
+                    this.V_Balance_ToExcel_OperationCost_Scatter_shortRowDeleting(this, new V_Balance_ToExcel_OperationCost_Scatter_shortRowChangeEvent(((V_Balance_ToExcel_OperationCost_Scatter_shortRow)(e.Row)), e.Action));
                 }
             }
             
@@ -872,6 +866,203 @@ namespace MODEL
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new V_Balance_ToExcel_OperationCost_ScatterDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnAttemperVehicleDate = base.Columns["AttemperVehicleDate"];
+                this.columnOperationType = base.Columns["OperationType"];
+                this.columnStartPlaceName = base.Columns["StartPlaceName"];
+                this.columnFirstCarNumber = base.Columns["FirstCarNumber"];
+                this.columnTrans_Model = base.Columns["Trans_Model"];
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnPiece = base.Columns["Piece"];
+                this.columnGrossWeight = base.Columns["GrossWeight"];
+                this.columnVolume = base.Columns["Volume"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnApplyCheckCode = base.Columns["ApplyCheckCode"];
+                this.columnCancelAfterVerificationCode = base.Columns["CancelAfterVerificationCode"];
+                this.columnCancelDate = base.Columns["CancelDate"];
+                this.columnCustomsBroker = base.Columns["CustomsBroker"];
+                this.columnShortTranshipUnit = base.Columns["ShortTranshipUnit"];
+                this.columnShortTranshipCode = base.Columns["ShortTranshipCode"];
+                this.columnShortTranshipLine = base.Columns["ShortTranshipLine"];
+                this.columnCompaniedWithWaybill = base.Columns["CompaniedWithWaybill"];
+                this.columnHappenTime = base.Columns["HappenTime"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnHappenSite = base.Columns["HappenSite"];
+                this.columnDispatchingCode = base.Columns["DispatchingCode"];
+                this.columnShortTranCarType = base.Columns["ShortTranCarType"];
+                this.columnRegTrans_Model = base.Columns["RegTrans_Model"];
+                this.columnComputeVehicleDate = base.Columns["ComputeVehicleDate"];
+                this.columnCompany_Name_CH = base.Columns["Company_Name_CH"];
+                this.columnShipperCode = base.Columns["ShipperCode"];
+                this.columnConsigneeCode = base.Columns["ConsigneeCode"];
+                this.columnIscreateShortTranAccount = base.Columns["IscreateShortTranAccount"];
+                this.columnAttemperVehicleCode = base.Columns["AttemperVehicleCode"];
+                this.columnID = base.Columns["ID"];
+                this.columnIsCreateShortTranAccountRemark = base.Columns["IsCreateShortTranAccountRemark"];
+                this.columnSuppName = base.Columns["SuppName"];
+                this.columnIsCheckCZ_P = base.Columns["IsCheckCZ_P"];
+                this.columnTransFirstBalanceCustomerName = base.Columns["TransFirstBalanceCustomerName"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnUse_Company_Code = base.Columns["Use_Company_Code"];
+                this.columnCurrencyType = base.Columns["CurrencyType"];
+                this.columnAuditor = base.Columns["Auditor"];
+                this.columnAuditingDate = base.Columns["AuditingDate"];
+                this.columnInOrOutStock = base.Columns["InOrOutStock"];
+                this.columnStockName = base.Columns["StockName"];
+                this.columnTradeModel = base.Columns["TradeModel"];
+                this.columnCiqModel = base.Columns["CiqModel"];
+                this.columnCiqType = base.Columns["CiqType"];
+                this.columnRemark = base.Columns["Remark"];
+                this.columnSaleModeName = base.Columns["SaleModeName"];
+                this.columnStartWarehouseType = base.Columns["StartWarehouseType"];
+                this.columnEndWarehouseType = base.Columns["EndWarehouseType"];
+                this.columnIn_Position_Name = base.Columns["In_Position_Name"];
+                this.columnOut_Position_Name = base.Columns["Out_Position_Name"];
+                this.columnOrderApplyCode = base.Columns["OrderApplyCode"];
+                this.columnApplyNoteCount = base.Columns["ApplyNoteCount"];
+                this.columnChildCode = base.Columns["ChildCode"];
+                this.columnLianDanCount = base.Columns["LianDanCount"];
+                this.columnApplyCode = base.Columns["ApplyCode"];
+                this.columnSelected = base.Columns["Selected"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAttemperVehicleDate = new global::System.Data.DataColumn("AttemperVehicleDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttemperVehicleDate);
+                this.columnOperationType = new global::System.Data.DataColumn("OperationType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperationType);
+                this.columnStartPlaceName = new global::System.Data.DataColumn("StartPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartPlaceName);
+                this.columnFirstCarNumber = new global::System.Data.DataColumn("FirstCarNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstCarNumber);
+                this.columnTrans_Model = new global::System.Data.DataColumn("Trans_Model", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrans_Model);
+                this.columnBusinessCode = new global::System.Data.DataColumn("BusinessCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusinessCode);
+                this.columnPiece = new global::System.Data.DataColumn("Piece", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiece);
+                this.columnGrossWeight = new global::System.Data.DataColumn("GrossWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGrossWeight);
+                this.columnVolume = new global::System.Data.DataColumn("Volume", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVolume);
+                this.columnShipperName = new global::System.Data.DataColumn("ShipperName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperName);
+                this.columnConsigneeName = new global::System.Data.DataColumn("ConsigneeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeName);
+                this.columnApplyCheckCode = new global::System.Data.DataColumn("ApplyCheckCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplyCheckCode);
+                this.columnCancelAfterVerificationCode = new global::System.Data.DataColumn("CancelAfterVerificationCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCancelAfterVerificationCode);
+                this.columnCancelDate = new global::System.Data.DataColumn("CancelDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCancelDate);
+                this.columnCustomsBroker = new global::System.Data.DataColumn("CustomsBroker", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomsBroker);
+                this.columnShortTranshipUnit = new global::System.Data.DataColumn("ShortTranshipUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortTranshipUnit);
+                this.columnShortTranshipCode = new global::System.Data.DataColumn("ShortTranshipCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortTranshipCode);
+                this.columnShortTranshipLine = new global::System.Data.DataColumn("ShortTranshipLine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortTranshipLine);
+                this.columnCompaniedWithWaybill = new global::System.Data.DataColumn("CompaniedWithWaybill", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompaniedWithWaybill);
+                this.columnHappenTime = new global::System.Data.DataColumn("HappenTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHappenTime);
+                this.columnRecordDate = new global::System.Data.DataColumn("RecordDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordDate);
+                this.columnOperation_Company_Code = new global::System.Data.DataColumn("Operation_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperation_Company_Code);
+                this.columnHappenSite = new global::System.Data.DataColumn("HappenSite", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHappenSite);
+                this.columnDispatchingCode = new global::System.Data.DataColumn("DispatchingCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDispatchingCode);
+                this.columnShortTranCarType = new global::System.Data.DataColumn("ShortTranCarType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortTranCarType);
+                this.columnRegTrans_Model = new global::System.Data.DataColumn("RegTrans_Model", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegTrans_Model);
+                this.columnComputeVehicleDate = new global::System.Data.DataColumn("ComputeVehicleDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComputeVehicleDate);
+                this.columnCompany_Name_CH = new global::System.Data.DataColumn("Company_Name_CH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompany_Name_CH);
+                this.columnShipperCode = new global::System.Data.DataColumn("ShipperCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperCode);
+                this.columnConsigneeCode = new global::System.Data.DataColumn("ConsigneeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeCode);
+                this.columnIscreateShortTranAccount = new global::System.Data.DataColumn("IscreateShortTranAccount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIscreateShortTranAccount);
+                this.columnAttemperVehicleCode = new global::System.Data.DataColumn("AttemperVehicleCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttemperVehicleCode);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnIsCreateShortTranAccountRemark = new global::System.Data.DataColumn("IsCreateShortTranAccountRemark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsCreateShortTranAccountRemark);
+                this.columnSuppName = new global::System.Data.DataColumn("SuppName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuppName);
+                this.columnIsCheckCZ_P = new global::System.Data.DataColumn("IsCheckCZ_P", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsCheckCZ_P);
+                this.columnTransFirstBalanceCustomerName = new global::System.Data.DataColumn("TransFirstBalanceCustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransFirstBalanceCustomerName);
+                this.columnRecorder = new global::System.Data.DataColumn("Recorder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecorder);
+                this.columnUse_Company_Code = new global::System.Data.DataColumn("Use_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUse_Company_Code);
+                this.columnCurrencyType = new global::System.Data.DataColumn("CurrencyType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyType);
+                this.columnAuditor = new global::System.Data.DataColumn("Auditor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditor);
+                this.columnAuditingDate = new global::System.Data.DataColumn("AuditingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditingDate);
+                this.columnInOrOutStock = new global::System.Data.DataColumn("InOrOutStock", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInOrOutStock);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
+                this.columnTradeModel = new global::System.Data.DataColumn("TradeModel", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeModel);
+                this.columnCiqModel = new global::System.Data.DataColumn("CiqModel", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCiqModel);
+                this.columnCiqType = new global::System.Data.DataColumn("CiqType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCiqType);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.columnSaleModeName = new global::System.Data.DataColumn("SaleModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSaleModeName);
+                this.columnStartWarehouseType = new global::System.Data.DataColumn("StartWarehouseType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartWarehouseType);
+                this.columnEndWarehouseType = new global::System.Data.DataColumn("EndWarehouseType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndWarehouseType);
+                this.columnIn_Position_Name = new global::System.Data.DataColumn("In_Position_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_Position_Name);
+                this.columnOut_Position_Name = new global::System.Data.DataColumn("Out_Position_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOut_Position_Name);
+                this.columnOrderApplyCode = new global::System.Data.DataColumn("OrderApplyCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderApplyCode);
+                this.columnApplyNoteCount = new global::System.Data.DataColumn("ApplyNoteCount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplyNoteCount);
+                this.columnChildCode = new global::System.Data.DataColumn("ChildCode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChildCode);
+                this.columnLianDanCount = new global::System.Data.DataColumn("LianDanCount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLianDanCount);
+                this.columnApplyCode = new global::System.Data.DataColumn("ApplyCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplyCode);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.columnIscreateShortTranAccount.AllowDBNull = false;
+                this.columnAttemperVehicleCode.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Balance_ToExcel_OperationCost_ScatterRow NewV_Balance_ToExcel_OperationCost_ScatterRow() {
+                return ((V_Balance_ToExcel_OperationCost_ScatterRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new V_Balance_ToExcel_OperationCost_ScatterRow(builder);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
