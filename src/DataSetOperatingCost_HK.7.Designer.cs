@@ -6,16 +6,8 @@ namespace MODEL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetOperatingCost_HK")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Serializable()]
     public partial class DataSetOperatingCost_HK : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_T_attemperVehicleMain_HKRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -756,6 +748,346 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWayB_AccountNoNull() {
                 this[this.tablev_T_attemperVehicleMain_HK.WayB_AccountNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsbeginCityCodeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.beginCityCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetbeginCityCodeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.beginCityCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsbeginCityNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.beginCityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetbeginCityNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.beginCityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstransferCityCodeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.transferCityCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettransferCityCodeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.transferCityCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstransferCityNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.transferCityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettransferCityNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.transferCityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsendcityCodeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.endcityCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetendcityCodeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.endcityCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsendcityNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.endcityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetendcityNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.endcityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartAreaCodeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.StartAreaCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartAreaCodeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.StartAreaCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartPlaceNameNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.StartPlaceNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartPlaceNameNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.StartPlaceNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransferAreaCodeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.TransferAreaCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransferAreaCodeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.TransferAreaCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransferPlaceNameNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.TransferPlaceNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransferPlaceNameNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.TransferPlaceNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndAreaCodeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.EndAreaCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndAreaCodeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.EndAreaCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndPlaceNameNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.EndPlaceNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndPlaceNameNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.EndPlaceNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBillRateNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.BillRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBillRateNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.BillRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBillCurrecyNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.BillCurrecyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBillCurrecyNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.BillCurrecyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBill_ChargeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.Bill_ChargeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBill_ChargeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.Bill_ChargeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLoanFeeAuditorNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.LoanFeeAuditorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLoanFeeAuditorNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.LoanFeeAuditorColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLoanFeeAuditingDateNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.LoanFeeAuditingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLoanFeeAuditingDateNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.LoanFeeAuditingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLoanFeeAuditor_renNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.LoanFeeAuditor_renColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLoanFeeAuditor_renNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.LoanFeeAuditor_renColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstitiflagNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.titiflagColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettitiflagNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.titiflagColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceAccountNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.PriceAccountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceAccountNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.PriceAccountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputValueNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.OutputValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputValueNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.OutputValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVehicle_KindNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.Vehicle_KindColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVehicle_KindNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.Vehicle_KindColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAttemperVehicleCodeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.AttemperVehicleCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAttemperVehicleCodeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.AttemperVehicleCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIDNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIDNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSelectedNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.SelectedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSelectedNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.SelectedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsjsPriceNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.jsPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetjsPriceNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.jsPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalFeeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.TotalFeeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalFeeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.TotalFeeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalFeeHKNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.TotalFeeHKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalFeeHKNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.TotalFeeHKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssfPriceNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.sfPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsfPriceNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.sfPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBalanceTransChargeNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.BalanceTransChargeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBalanceTransChargeNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.BalanceTransChargeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsregRecorderNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.regRecorderColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetregRecorderNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.regRecorderColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalFeeUSDNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.TotalFeeUSDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalFeeUSDNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.TotalFeeUSDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDelayedStartDateNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.DelayedStartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDelayedStartDateNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.DelayedStartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDelayedEndDateNull() {
+                return this.IsNull(this.tablev_T_attemperVehicleMain_HK.DelayedEndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDelayedEndDateNull() {
+                this[this.tablev_T_attemperVehicleMain_HK.DelayedEndDateColumn] = global::System.Convert.DBNull;
             }
         }
     }
