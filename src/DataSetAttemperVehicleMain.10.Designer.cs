@@ -6,6 +6,14 @@ namespace MODEL {
     ///</summary>
     public partial class DataSetAttemperVehicleMain : global::System.Data.DataSet {
         public partial class T_attemperDriverAnotherChargeRow : global::System.Data.DataRow {
+
+            private T_attemperDriverAnotherChargeDataTable tableT_attemperDriverAnotherCharge;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_attemperDriverAnotherChargeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_attemperDriverAnotherCharge = ((T_attemperDriverAnotherChargeDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillChargeNull() {

@@ -13,6 +13,174 @@ namespace MODEL {
         public partial class T_attemperVehicleMainDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperVehicleMainRow this[int index] {
+                get {
+                    return ((T_attemperVehicleMainRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_attemperVehicleMainRowChangeEventHandler T_attemperVehicleMainRowChanging;
+
+            public event T_attemperVehicleMainRowChangeEventHandler T_attemperVehicleMainRowChanged;
+
+            public event T_attemperVehicleMainRowChangeEventHandler T_attemperVehicleMainRowDeleting;
+
+            public event T_attemperVehicleMainRowChangeEventHandler T_attemperVehicleMainRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_attemperVehicleMainRow(T_attemperVehicleMainRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperVehicleMainRow AddT_attemperVehicleMainRow(string AttemperVehicleCode, string DispatchingCode, string FirstDispatchingCode, string AttemperType, string AttemperFirstAttemCode, string TransType, string IsHighWay, string FirstCarNumber, string SecondCarNumber, string HelpCarNumber, decimal HelpCharge, string VehicleManageType, string BalanceCarTpye, string CarTpye, string TransportCompanyCode, string TransportCompanyName, string TranRegCompany_Code, string TranReg_CompanyName, string TranOwner, string GpsisOk, string ContainerNumber, string Driver, string DriverTEL, System.DateTime ComputeVehicleDate, System.DateTime ArrivedTime, System.DateTime FinishDate, string FinishType, string PricesType, string SettlementType, decimal TransCharge, decimal TransAdditiveCharge, string TransAdditiveReason, decimal TransUnusualCharge, string TransUnusualReason, decimal DriverAnotherCharge, string DriverAnotherReason, decimal DriverLoanCharge, decimal LoanShouXuFei, decimal LoanSeparateScale, decimal DriverLoanRate, string DriverLoanReason, decimal BalanceCharge, string Currency, decimal Rate, decimal BalanceChargeRMB, decimal AttemCost, string AttemCostReason, string Remark, string IsAuditing, string Auditor, System.DateTime AuditingDate, System.DateTime ModifyDate, System.DateTime RecordDate, string Modifier, string Recorder, string Sys_Company_Code, string Operation_Company_Code, string Check, string CheckMan, System.DateTime CheckDate, string BlanceCheck, string BlanceMan, System.DateTime BlanceDate, string WayB_AccountFlag, System.DateTime WayB_AccountDate, string WayB_AccountMan, string WayB_AccountNo, string beginCityCode, string beginCity, string transferCityCode, string transferCity, string endcityCode, string endcity, string StartAreaCode, string StartPlaceName, string TransferAreaCode, string TransferPlaceName, string EndAreaCode, string EndPlaceName, decimal BillRate, string BillCurrecy, decimal BillCharge, string LoanFeeAuditor, string LoanFeeAuditingDate, string LoanFeeAuditor_ren, string titiflag, decimal PriceAccount, string Vehicle_Kind, bool Selected, decimal OutputValue, decimal BalaceTransCharge, decimal SubTotal, decimal FuJiaYunFee, decimal GaoSuFee, decimal YaCheFee, decimal ChaoZhongFee, decimal FanKongFee, decimal GaiXianFee, decimal RanYouFee, decimal DuanBoFee, decimal ChengBenQiTaFee, decimal BaoGuanFee, decimal ChaCheFee, decimal ZhuangXieFee, decimal DaiDianQiTaFee, decimal SumGrossWeight, decimal SumVolume, decimal SumExpensesWeight, string OperationType, string VehicleModel, string DiaoDuRemark, string DingCheRemark, string TrafficCompanyName) {
+                T_attemperVehicleMainRow rowT_attemperVehicleMainRow = ((T_attemperVehicleMainRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        AttemperVehicleCode,
+                        DispatchingCode,
+                        FirstDispatchingCode,
+                        AttemperType,
+                        AttemperFirstAttemCode,
+                        TransType,
+                        IsHighWay,
+                        FirstCarNumber,
+                        SecondCarNumber,
+                        HelpCarNumber,
+                        HelpCharge,
+                        VehicleManageType,
+                        BalanceCarTpye,
+                        CarTpye,
+                        TransportCompanyCode,
+                        TransportCompanyName,
+                        TranRegCompany_Code,
+                        TranReg_CompanyName,
+                        TranOwner,
+                        GpsisOk,
+                        ContainerNumber,
+                        Driver,
+                        DriverTEL,
+                        ComputeVehicleDate,
+                        ArrivedTime,
+                        FinishDate,
+                        FinishType,
+                        PricesType,
+                        SettlementType,
+                        TransCharge,
+                        TransAdditiveCharge,
+                        TransAdditiveReason,
+                        TransUnusualCharge,
+                        TransUnusualReason,
+                        DriverAnotherCharge,
+                        DriverAnotherReason,
+                        DriverLoanCharge,
+                        LoanShouXuFei,
+                        LoanSeparateScale,
+                        DriverLoanRate,
+                        DriverLoanReason,
+                        BalanceCharge,
+                        Currency,
+                        Rate,
+                        BalanceChargeRMB,
+                        AttemCost,
+                        AttemCostReason,
+                        Remark,
+                        IsAuditing,
+                        Auditor,
+                        AuditingDate,
+                        ModifyDate,
+                        RecordDate,
+                        Modifier,
+                        Recorder,
+                        Sys_Company_Code,
+                        Operation_Company_Code,
+                        Check,
+                        CheckMan,
+                        CheckDate,
+                        BlanceCheck,
+                        BlanceMan,
+                        BlanceDate,
+                        WayB_AccountFlag,
+                        WayB_AccountDate,
+                        WayB_AccountMan,
+                        WayB_AccountNo,
+                        beginCityCode,
+                        beginCity,
+                        transferCityCode,
+                        transferCity,
+                        endcityCode,
+                        endcity,
+                        StartAreaCode,
+                        StartPlaceName,
+                        TransferAreaCode,
+                        TransferPlaceName,
+                        EndAreaCode,
+                        EndPlaceName,
+                        BillRate,
+                        BillCurrecy,
+                        BillCharge,
+                        LoanFeeAuditor,
+                        LoanFeeAuditingDate,
+                        LoanFeeAuditor_ren,
+                        titiflag,
+                        PriceAccount,
+                        Vehicle_Kind,
+                        Selected,
+                        OutputValue,
+                        BalaceTransCharge,
+                        SubTotal,
+                        FuJiaYunFee,
+                        GaoSuFee,
+                        YaCheFee,
+                        ChaoZhongFee,
+                        FanKongFee,
+                        GaiXianFee,
+                        RanYouFee,
+                        DuanBoFee,
+                        ChengBenQiTaFee,
+                        BaoGuanFee,
+                        ChaCheFee,
+                        ZhuangXieFee,
+                        DaiDianQiTaFee,
+                        SumGrossWeight,
+                        SumVolume,
+                        SumExpensesWeight,
+                        OperationType,
+                        VehicleModel,
+                        DiaoDuRemark,
+                        DingCheRemark,
+                        null,
+                        TrafficCompanyName};
+                rowT_attemperVehicleMainRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_attemperVehicleMainRow);
+                return rowT_attemperVehicleMainRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_attemperVehicleMainDataTable cln = ((T_attemperVehicleMainDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_attemperVehicleMainDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAttemperVehicleCode = base.Columns["AttemperVehicleCode"];
                 this.columnDispatchingCode = base.Columns["DispatchingCode"];

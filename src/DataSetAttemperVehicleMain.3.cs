@@ -6,6 +6,14 @@ namespace MODEL {
         ///代表 T_attemperVehicleAdditiveCharge DataTable 中一行的类。
         ///</summary>
         public partial class T_attemperVehicleAdditiveChargeRow : global::System.Data.DataRow {
+
+            private T_attemperVehicleAdditiveChargeDataTable tableT_attemperVehicleAdditiveCharge;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_attemperVehicleAdditiveChargeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_attemperVehicleAdditiveCharge = ((T_attemperVehicleAdditiveChargeDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCurrencyNull() {

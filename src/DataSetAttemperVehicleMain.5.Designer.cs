@@ -8,7 +8,379 @@ namespace MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_BalanceCarValueAffirm_DetailsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnRowID;
+
+            private global::System.Data.DataColumn columnFatherRowID;
+
+            private global::System.Data.DataColumn columnDispatchingCode;
+
+            private global::System.Data.DataColumn columnComputeVehicleDate;
+
+            private global::System.Data.DataColumn columnTransferPlaceName;
+
+            private global::System.Data.DataColumn columnStartPlaceName;
+
+            private global::System.Data.DataColumn columnEndPlaceName;
+
+            private global::System.Data.DataColumn columnFinishDate;
+
+            private global::System.Data.DataColumn columnReturnType;
+
+            private global::System.Data.DataColumn columnOtherTransFee;
+
+            private global::System.Data.DataColumn columnTransFee;
+
+            private global::System.Data.DataColumn columnBalanceTransFee;
+
+            private global::System.Data.DataColumn columnTollFee;
+
+            private global::System.Data.DataColumn columnRealignFee;
+
+            private global::System.Data.DataColumn columnNightFee;
+
+            private global::System.Data.DataColumn columnOverweightFee;
+
+            private global::System.Data.DataColumn columnShortFee;
+
+            private global::System.Data.DataColumn columnOtherFee;
+
+            private global::System.Data.DataColumn columnDriverAnotherCharge;
+
+            private global::System.Data.DataColumn columnOperationTotalValue;
+
+            private global::System.Data.DataColumn columnRideLoanFee;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_BalanceCarValueAffirm_DetailsDataTable() {
+                this.TableName = "T_BalanceCarValueAffirm_Details";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_BalanceCarValueAffirm_DetailsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_BalanceCarValueAffirm_DetailsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FatherRowIDColumn {
+                get {
+                    return this.columnFatherRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DispatchingCodeColumn {
+                get {
+                    return this.columnDispatchingCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputeVehicleDateColumn {
+                get {
+                    return this.columnComputeVehicleDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferPlaceNameColumn {
+                get {
+                    return this.columnTransferPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlaceNameColumn {
+                get {
+                    return this.columnStartPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlaceNameColumn {
+                get {
+                    return this.columnEndPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinishDateColumn {
+                get {
+                    return this.columnFinishDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReturnTypeColumn {
+                get {
+                    return this.columnReturnType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OtherTransFeeColumn {
+                get {
+                    return this.columnOtherTransFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransFeeColumn {
+                get {
+                    return this.columnTransFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BalanceTransFeeColumn {
+                get {
+                    return this.columnBalanceTransFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TollFeeColumn {
+                get {
+                    return this.columnTollFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealignFeeColumn {
+                get {
+                    return this.columnRealignFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NightFeeColumn {
+                get {
+                    return this.columnNightFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OverweightFeeColumn {
+                get {
+                    return this.columnOverweightFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortFeeColumn {
+                get {
+                    return this.columnShortFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OtherFeeColumn {
+                get {
+                    return this.columnOtherFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DriverAnotherChargeColumn {
+                get {
+                    return this.columnDriverAnotherCharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OperationTotalValueColumn {
+                get {
+                    return this.columnOperationTotalValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RideLoanFeeColumn {
+                get {
+                    return this.columnRideLoanFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_BalanceCarValueAffirm_DetailsRow this[int index] {
+                get {
+                    return ((T_BalanceCarValueAffirm_DetailsRow)(this.Rows[index]));
+                }
+            }
+
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler yk;
+
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler yl;
+
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler ym;
+
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler yn;
+
+            public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.yk += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.yk -= value;
+                }
+            }
+
+            public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.yl += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.yl -= value;
+                }
+            }
+
+            public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ym += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ym -= value;
+                }
+            }
+
+            public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.yn += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.yn -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_BalanceCarValueAffirm_DetailsRow(T_BalanceCarValueAffirm_DetailsRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_BalanceCarValueAffirm_DetailsRow AddT_BalanceCarValueAffirm_DetailsRow(decimal FatherRowID, string DispatchingCode, System.DateTime ComputeVehicleDate, string TransferPlaceName, string StartPlaceName, string EndPlaceName, System.DateTime FinishDate, string ReturnType, decimal OtherTransFee, decimal TransFee, decimal BalanceTransFee, decimal TollFee, decimal RealignFee, decimal NightFee, decimal OverweightFee, decimal ShortFee, decimal OtherFee, decimal DriverAnotherCharge, decimal OperationTotalValue, decimal RideLoanFee) {
+                T_BalanceCarValueAffirm_DetailsRow rowT_BalanceCarValueAffirm_DetailsRow = ((T_BalanceCarValueAffirm_DetailsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        FatherRowID,
+                        DispatchingCode,
+                        ComputeVehicleDate,
+                        TransferPlaceName,
+                        StartPlaceName,
+                        EndPlaceName,
+                        FinishDate,
+                        ReturnType,
+                        OtherTransFee,
+                        TransFee,
+                        BalanceTransFee,
+                        TollFee,
+                        RealignFee,
+                        NightFee,
+                        OverweightFee,
+                        ShortFee,
+                        OtherFee,
+                        DriverAnotherCharge,
+                        OperationTotalValue,
+                        RideLoanFee};
+                rowT_BalanceCarValueAffirm_DetailsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_BalanceCarValueAffirm_DetailsRow);
+                return rowT_BalanceCarValueAffirm_DetailsRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_BalanceCarValueAffirm_DetailsRow FindByRowID(decimal RowID) {
+                return ((T_BalanceCarValueAffirm_DetailsRow)(this.Rows.Find(new object[] {
+                            RowID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_BalanceCarValueAffirm_DetailsDataTable cln = ((T_BalanceCarValueAffirm_DetailsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_BalanceCarValueAffirm_DetailsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnFatherRowID = base.Columns["FatherRowID"];
+                this.columnDispatchingCode = base.Columns["DispatchingCode"];
+                this.columnComputeVehicleDate = base.Columns["ComputeVehicleDate"];
+                this.columnTransferPlaceName = base.Columns["TransferPlaceName"];
+                this.columnStartPlaceName = base.Columns["StartPlaceName"];
+                this.columnEndPlaceName = base.Columns["EndPlaceName"];
+                this.columnFinishDate = base.Columns["FinishDate"];
+                this.columnReturnType = base.Columns["ReturnType"];
+                this.columnOtherTransFee = base.Columns["OtherTransFee"];
+                this.columnTransFee = base.Columns["TransFee"];
+                this.columnBalanceTransFee = base.Columns["BalanceTransFee"];
+                this.columnTollFee = base.Columns["TollFee"];
+                this.columnRealignFee = base.Columns["RealignFee"];
+                this.columnNightFee = base.Columns["NightFee"];
+                this.columnOverweightFee = base.Columns["OverweightFee"];
+                this.columnShortFee = base.Columns["ShortFee"];
+                this.columnOtherFee = base.Columns["OtherFee"];
+                this.columnDriverAnotherCharge = base.Columns["DriverAnotherCharge"];
+                this.columnOperationTotalValue = base.Columns["OperationTotalValue"];
+                this.columnRideLoanFee = base.Columns["RideLoanFee"];
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {

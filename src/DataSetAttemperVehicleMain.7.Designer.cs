@@ -427,13 +427,13 @@ namespace MODEL {
             
             private global::System.Data.DataColumn columnRecordDate;
             
-            public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowChanging;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler ys;
             
-            public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowChanged;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler yt;
             
-            public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowDeleting;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler yu;
             
-            public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowDeleted;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler yv;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_AttemBlanceBill_ADJDataTable() {

@@ -4,8 +4,850 @@ namespace MODEL
 {
     public partial class DataSetAttemperVehicleMain : global::System.Data.DataSet
     {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_AttemBlanceBillDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+            private global::System.Data.DataColumn columnBill_Code;
+
+            private global::System.Data.DataColumn columnBill_Year;
+
+            private global::System.Data.DataColumn columnBill_Month;
+
+            private global::System.Data.DataColumn columnBill_BalanceCustCode;
+
+            private global::System.Data.DataColumn columnBill_BalanceCust;
+
+            private global::System.Data.DataColumn columnBill_Settlement;
+
+            private global::System.Data.DataColumn columnBill_TransCharge;
+
+            private global::System.Data.DataColumn columnBill_TransAdditiveCharge;
+
+            private global::System.Data.DataColumn columnBill_TransUnusualCharge;
+
+            private global::System.Data.DataColumn columnBill_DriverAnotherCharge;
+
+            private global::System.Data.DataColumn columnBill_DriverLoanCharge;
+
+            private global::System.Data.DataColumn columnBill_ManagerCharge;
+
+            private global::System.Data.DataColumn columnBill_Money;
+
+            private global::System.Data.DataColumn columnBill_Check_Money;
+
+            private global::System.Data.DataColumn columnBill_Currency;
+
+            private global::System.Data.DataColumn columnBill_Invoic;
+
+            private global::System.Data.DataColumn columnBill_InvoicDate;
+
+            private global::System.Data.DataColumn columnBill_Remk;
+
+            private global::System.Data.DataColumn columnWayB_Audit;
+
+            private global::System.Data.DataColumn columnWayB_AuditingMan;
+
+            private global::System.Data.DataColumn columnWayB_AuditingDate;
+
+            private global::System.Data.DataColumn columnWayB_Check;
+
+            private global::System.Data.DataColumn columnBillLoanShouXuFei;
+
+            private global::System.Data.DataColumn columnBill_Index;
+
+            private global::System.Data.DataColumn columnOtherDeductedFee;
+
+            private global::System.Data.DataColumn columnAccidentLendFee;
+
+            private global::System.Data.DataColumn columnOtherLendFee;
+
+            private global::System.Data.DataColumn columnReclaimedRemark;
+
+            private global::System.Data.DataColumn columnCommissionsRemark;
+
+            private global::System.Data.DataColumn columnPrintType;
+
+            private global::System.Data.DataColumn columnValueSum;
+
+            private global::System.Data.DataColumn columnAppCheckMoney;
+
+            private global::System.Data.DataColumn columnSafetyMoney;
+
+            private global::System.Data.DataColumn columnReclaimedMoney;
+
+            private global::System.Data.DataColumn columnAppWriteoffMoney;
+
+            private global::System.Data.DataColumn columnTaxOfSafety;
+
+            private global::System.Data.DataColumn columnTaxOfMoneySum;
+
+            private global::System.Data.DataColumn columnTaxOfMoney;
+
+            private global::System.Data.DataColumn columnAppPickMoney;
+
+            private global::System.Data.DataColumn columnBill_Type;
+
+            private global::System.Data.DataColumn columnRecAppMoney;
+
+            private global::System.Data.DataColumn columnAmerceMoney;
+
+            private global::System.Data.DataColumn columnRecMoneyRemark;
+
+            private global::System.Data.DataColumn columnSelected;
+
+            private global::System.Data.DataColumn columnFirstCarNumber;
+
+            private global::System.Data.DataColumn columnTranOwner;
+
+            private global::System.Data.DataColumn columnOtherItmMoney;
+
+            private global::System.Data.DataColumn columnOtherItmRemk;
+
+            private global::System.Data.DataColumn columnzhangdanMoney;
+
+            private global::System.Data.DataColumn columnChecked;
+
+            private global::System.Data.DataColumn columnRecorder;
+
+            private global::System.Data.DataColumn columnRecordDate;
+
+            private global::System.Data.DataColumn columnSecondCarNumber;
+
+            private global::System.Data.DataColumn columnOilCardMony;
+
+            private global::System.Data.DataColumn columnGprsUseMony;
+
+            private global::System.Data.DataColumn columnManageMony;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public T_AttemBlanceBillDataTable()
+            {
+                this.TableName = "T_AttemBlanceBill";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal T_AttemBlanceBillDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected T_AttemBlanceBillDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context)
+            {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_CodeColumn
+            {
+                get
+                {
+                    return this.columnBill_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_YearColumn
+            {
+                get
+                {
+                    return this.columnBill_Year;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_MonthColumn
+            {
+                get
+                {
+                    return this.columnBill_Month;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_BalanceCustCodeColumn
+            {
+                get
+                {
+                    return this.columnBill_BalanceCustCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_BalanceCustColumn
+            {
+                get
+                {
+                    return this.columnBill_BalanceCust;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_SettlementColumn
+            {
+                get
+                {
+                    return this.columnBill_Settlement;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_TransChargeColumn
+            {
+                get
+                {
+                    return this.columnBill_TransCharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_TransAdditiveChargeColumn
+            {
+                get
+                {
+                    return this.columnBill_TransAdditiveCharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_TransUnusualChargeColumn
+            {
+                get
+                {
+                    return this.columnBill_TransUnusualCharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_DriverAnotherChargeColumn
+            {
+                get
+                {
+                    return this.columnBill_DriverAnotherCharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_DriverLoanChargeColumn
+            {
+                get
+                {
+                    return this.columnBill_DriverLoanCharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_ManagerChargeColumn
+            {
+                get
+                {
+                    return this.columnBill_ManagerCharge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_MoneyColumn
+            {
+                get
+                {
+                    return this.columnBill_Money;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_Check_MoneyColumn
+            {
+                get
+                {
+                    return this.columnBill_Check_Money;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_CurrencyColumn
+            {
+                get
+                {
+                    return this.columnBill_Currency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_InvoicColumn
+            {
+                get
+                {
+                    return this.columnBill_Invoic;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_InvoicDateColumn
+            {
+                get
+                {
+                    return this.columnBill_InvoicDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_RemkColumn
+            {
+                get
+                {
+                    return this.columnBill_Remk;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn WayB_AuditColumn
+            {
+                get
+                {
+                    return this.columnWayB_Audit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn WayB_AuditingManColumn
+            {
+                get
+                {
+                    return this.columnWayB_AuditingMan;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn WayB_AuditingDateColumn
+            {
+                get
+                {
+                    return this.columnWayB_AuditingDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn WayB_CheckColumn
+            {
+                get
+                {
+                    return this.columnWayB_Check;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BillLoanShouXuFeiColumn
+            {
+                get
+                {
+                    return this.columnBillLoanShouXuFei;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_IndexColumn
+            {
+                get
+                {
+                    return this.columnBill_Index;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OtherDeductedFeeColumn
+            {
+                get
+                {
+                    return this.columnOtherDeductedFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AccidentLendFeeColumn
+            {
+                get
+                {
+                    return this.columnAccidentLendFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OtherLendFeeColumn
+            {
+                get
+                {
+                    return this.columnOtherLendFee;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ReclaimedRemarkColumn
+            {
+                get
+                {
+                    return this.columnReclaimedRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CommissionsRemarkColumn
+            {
+                get
+                {
+                    return this.columnCommissionsRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PrintTypeColumn
+            {
+                get
+                {
+                    return this.columnPrintType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ValueSumColumn
+            {
+                get
+                {
+                    return this.columnValueSum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AppCheckMoneyColumn
+            {
+                get
+                {
+                    return this.columnAppCheckMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SafetyMoneyColumn
+            {
+                get
+                {
+                    return this.columnSafetyMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ReclaimedMoneyColumn
+            {
+                get
+                {
+                    return this.columnReclaimedMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AppWriteoffMoneyColumn
+            {
+                get
+                {
+                    return this.columnAppWriteoffMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TaxOfSafetyColumn
+            {
+                get
+                {
+                    return this.columnTaxOfSafety;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TaxOfMoneySumColumn
+            {
+                get
+                {
+                    return this.columnTaxOfMoneySum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TaxOfMoneyColumn
+            {
+                get
+                {
+                    return this.columnTaxOfMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AppPickMoneyColumn
+            {
+                get
+                {
+                    return this.columnAppPickMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Bill_TypeColumn
+            {
+                get
+                {
+                    return this.columnBill_Type;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RecAppMoneyColumn
+            {
+                get
+                {
+                    return this.columnRecAppMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AmerceMoneyColumn
+            {
+                get
+                {
+                    return this.columnAmerceMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RecMoneyRemarkColumn
+            {
+                get
+                {
+                    return this.columnRecMoneyRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SelectedColumn
+            {
+                get
+                {
+                    return this.columnSelected;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn FirstCarNumberColumn
+            {
+                get
+                {
+                    return this.columnFirstCarNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TranOwnerColumn
+            {
+                get
+                {
+                    return this.columnTranOwner;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OtherItmMoneyColumn
+            {
+                get
+                {
+                    return this.columnOtherItmMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OtherItmRemkColumn
+            {
+                get
+                {
+                    return this.columnOtherItmRemk;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn zhangdanMoneyColumn
+            {
+                get
+                {
+                    return this.columnzhangdanMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CheckedColumn
+            {
+                get
+                {
+                    return this.columnChecked;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RecorderColumn
+            {
+                get
+                {
+                    return this.columnRecorder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RecordDateColumn
+            {
+                get
+                {
+                    return this.columnRecordDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SecondCarNumberColumn
+            {
+                get
+                {
+                    return this.columnSecondCarNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OilCardMonyColumn
+            {
+                get
+                {
+                    return this.columnOilCardMony;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn GprsUseMonyColumn
+            {
+                get
+                {
+                    return this.columnGprsUseMony;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ManageMonyColumn
+            {
+                get
+                {
+                    return this.columnManageMony;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public T_AttemBlanceBillRow this[int index]
+            {
+                get
+                {
+                    return ((T_AttemBlanceBillRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowChanging;
+
+            public event T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowChanged;
+
+            public event T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowDeleting;
+
+            public event T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddT_AttemBlanceBillRow(T_AttemBlanceBillRow row)
+            {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public T_AttemBlanceBillRow AddT_AttemBlanceBillRow(string Bill_Code, string Bill_Year, string Bill_Month, string Bill_BalanceCustCode, string Bill_BalanceCust, string Bill_Settlement, decimal Bill_TransCharge, decimal Bill_TransAdditiveCharge, decimal Bill_TransUnusualCharge, decimal Bill_DriverAnotherCharge, decimal Bill_DriverLoanCharge, decimal Bill_ManagerCharge, decimal Bill_Money, decimal Bill_Check_Money, string Bill_Currency, string Bill_Invoic, System.DateTime Bill_InvoicDate, string Bill_Remk, string WayB_Audit, string WayB_AuditingMan, System.DateTime WayB_AuditingDate, string WayB_Check, decimal BillLoanShouXuFei, string Bill_Index, decimal OtherDeductedFee, decimal AccidentLendFee, decimal OtherLendFee, string ReclaimedRemark, string CommissionsRemark, string PrintType, decimal ValueSum, decimal AppCheckMoney, decimal SafetyMoney, decimal ReclaimedMoney, decimal AppWriteoffMoney, decimal TaxOfSafety, decimal TaxOfMoneySum, decimal TaxOfMoney, decimal AppPickMoney, string Bill_Type, decimal RecAppMoney, decimal AmerceMoney, string RecMoneyRemark, bool Selected, string FirstCarNumber, string TranOwner, decimal OtherItmMoney, string OtherItmRemk, decimal zhangdanMoney, bool Checked, string Recorder, System.DateTime RecordDate, string SecondCarNumber, decimal OilCardMony, decimal GprsUseMony, decimal ManageMony)
+            {
+                T_AttemBlanceBillRow rowT_AttemBlanceBillRow = ((T_AttemBlanceBillRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Bill_Code,
+                        Bill_Year,
+                        Bill_Month,
+                        Bill_BalanceCustCode,
+                        Bill_BalanceCust,
+                        Bill_Settlement,
+                        Bill_TransCharge,
+                        Bill_TransAdditiveCharge,
+                        Bill_TransUnusualCharge,
+                        Bill_DriverAnotherCharge,
+                        Bill_DriverLoanCharge,
+                        Bill_ManagerCharge,
+                        Bill_Money,
+                        Bill_Check_Money,
+                        Bill_Currency,
+                        Bill_Invoic,
+                        Bill_InvoicDate,
+                        Bill_Remk,
+                        WayB_Audit,
+                        WayB_AuditingMan,
+                        WayB_AuditingDate,
+                        WayB_Check,
+                        BillLoanShouXuFei,
+                        Bill_Index,
+                        OtherDeductedFee,
+                        AccidentLendFee,
+                        OtherLendFee,
+                        ReclaimedRemark,
+                        CommissionsRemark,
+                        PrintType,
+                        ValueSum,
+                        AppCheckMoney,
+                        SafetyMoney,
+                        ReclaimedMoney,
+                        AppWriteoffMoney,
+                        TaxOfSafety,
+                        TaxOfMoneySum,
+                        TaxOfMoney,
+                        AppPickMoney,
+                        Bill_Type,
+                        RecAppMoney,
+                        AmerceMoney,
+                        RecMoneyRemark,
+                        Selected,
+                        FirstCarNumber,
+                        TranOwner,
+                        OtherItmMoney,
+                        OtherItmRemk,
+                        zhangdanMoney,
+                        Checked,
+                        Recorder,
+                        RecordDate,
+                        SecondCarNumber,
+                        OilCardMony,
+                        GprsUseMony,
+                        ManageMony};
+                rowT_AttemBlanceBillRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_AttemBlanceBillRow);
+                return rowT_AttemBlanceBillRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public T_AttemBlanceBillRow FindByBill_Code(string Bill_Code)
+            {
+                return ((T_AttemBlanceBillRow)(this.Rows.Find(new object[] {
+                            Bill_Code})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator()
+            {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone()
+            {
+                T_AttemBlanceBillDataTable cln = ((T_AttemBlanceBillDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance()
+            {
+                return new T_AttemBlanceBillDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnBill_Code = base.Columns["Bill_Code"];
+                this.columnBill_Year = base.Columns["Bill_Year"];
+                this.columnBill_Month = base.Columns["Bill_Month"];
+                this.columnBill_BalanceCustCode = base.Columns["Bill_BalanceCustCode"];
+                this.columnBill_BalanceCust = base.Columns["Bill_BalanceCust"];
+                this.columnBill_Settlement = base.Columns["Bill_Settlement"];
+                this.columnBill_TransCharge = base.Columns["Bill_TransCharge"];
+                this.columnBill_TransAdditiveCharge = base.Columns["Bill_TransAdditiveCharge"];
+                this.columnBill_TransUnusualCharge = base.Columns["Bill_TransUnusualCharge"];
+                this.columnBill_DriverAnotherCharge = base.Columns["Bill_DriverAnotherCharge"];
+                this.columnBill_DriverLoanCharge = base.Columns["Bill_DriverLoanCharge"];
+                this.columnBill_ManagerCharge = base.Columns["Bill_ManagerCharge"];
+                this.columnBill_Money = base.Columns["Bill_Money"];
+                this.columnBill_Check_Money = base.Columns["Bill_Check_Money"];
+                this.columnBill_Currency = base.Columns["Bill_Currency"];
+                this.columnBill_Invoic = base.Columns["Bill_Invoic"];
+                this.columnBill_InvoicDate = base.Columns["Bill_InvoicDate"];
+                this.columnBill_Remk = base.Columns["Bill_Remk"];
+                this.columnWayB_Audit = base.Columns["WayB_Audit"];
+                this.columnWayB_AuditingMan = base.Columns["WayB_AuditingMan"];
+                this.columnWayB_AuditingDate = base.Columns["WayB_AuditingDate"];
+                this.columnWayB_Check = base.Columns["WayB_Check"];
+                this.columnBillLoanShouXuFei = base.Columns["BillLoanShouXuFei"];
+                this.columnBill_Index = base.Columns["Bill_Index"];
+                this.columnOtherDeductedFee = base.Columns["OtherDeductedFee"];
+                this.columnAccidentLendFee = base.Columns["AccidentLendFee"];
+                this.columnOtherLendFee = base.Columns["OtherLendFee"];
+                this.columnReclaimedRemark = base.Columns["ReclaimedRemark"];
+                this.columnCommissionsRemark = base.Columns["CommissionsRemark"];
+                this.columnPrintType = base.Columns["PrintType"];
+                this.columnValueSum = base.Columns["ValueSum"];
+                this.columnAppCheckMoney = base.Columns["AppCheckMoney"];
+                this.columnSafetyMoney = base.Columns["SafetyMoney"];
+                this.columnReclaimedMoney = base.Columns["ReclaimedMoney"];
+                this.columnAppWriteoffMoney = base.Columns["AppWriteoffMoney"];
+                this.columnTaxOfSafety = base.Columns["TaxOfSafety"];
+                this.columnTaxOfMoneySum = base.Columns["TaxOfMoneySum"];
+                this.columnTaxOfMoney = base.Columns["TaxOfMoney"];
+                this.columnAppPickMoney = base.Columns["AppPickMoney"];
+                this.columnBill_Type = base.Columns["Bill_Type"];
+                this.columnRecAppMoney = base.Columns["RecAppMoney"];
+                this.columnAmerceMoney = base.Columns["AmerceMoney"];
+                this.columnRecMoneyRemark = base.Columns["RecMoneyRemark"];
+                this.columnSelected = base.Columns["Selected"];
+                this.columnFirstCarNumber = base.Columns["FirstCarNumber"];
+                this.columnTranOwner = base.Columns["TranOwner"];
+                this.columnOtherItmMoney = base.Columns["OtherItmMoney"];
+                this.columnOtherItmRemk = base.Columns["OtherItmRemk"];
+                this.columnzhangdanMoney = base.Columns["zhangdanMoney"];
+                this.columnChecked = base.Columns["Checked"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnSecondCarNumber = base.Columns["SecondCarNumber"];
+                this.columnOilCardMony = base.Columns["OilCardMony"];
+                this.columnGprsUseMony = base.Columns["GprsUseMony"];
+                this.columnManageMony = base.Columns["ManageMony"];
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass()
             {
@@ -686,6 +1528,180 @@ namespace MODEL
                 this.columnModifyDate = base.Columns["ModifyDate"];
                 this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
                 this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnRowID = new global::System.Data.DataColumn("RowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.columnTermDate = new global::System.Data.DataColumn("TermDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTermDate);
+                this.columnCarNumber = new global::System.Data.DataColumn("CarNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCarNumber);
+                this.columnSecondCarNumber = new global::System.Data.DataColumn("SecondCarNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondCarNumber);
+                this.columnIsAuditing = new global::System.Data.DataColumn("IsAuditing", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAuditing);
+                this.columnAuditor = new global::System.Data.DataColumn("Auditor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditor);
+                this.columnAuditingDate = new global::System.Data.DataColumn("AuditingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditingDate);
+                this.columnRecorder = new global::System.Data.DataColumn("Recorder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecorder);
+                this.columnRecordDate = new global::System.Data.DataColumn("RecordDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordDate);
+                this.columnModifier = new global::System.Data.DataColumn("Modifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifier);
+                this.columnModifyDate = new global::System.Data.DataColumn("ModifyDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifyDate);
+                this.columnOperation_Company_Code = new global::System.Data.DataColumn("Operation_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperation_Company_Code);
+                this.columnSys_Company_Code = new global::System.Data.DataColumn("Sys_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSys_Company_Code);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnRowID}, true));
+                this.columnRowID.AutoIncrement = true;
+                this.columnRowID.AutoIncrementSeed = -1;
+                this.columnRowID.AutoIncrementStep = -1;
+                this.columnRowID.AllowDBNull = false;
+                this.columnRowID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public T_Balance_CancelAfterCerification_CreditFeeRow NewT_Balance_CancelAfterCerification_CreditFeeRow()
+            {
+                return ((T_Balance_CancelAfterCerification_CreditFeeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
+            {
+                return new T_Balance_CancelAfterCerification_CreditFeeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType()
+            {
+                return typeof(T_Balance_CancelAfterCerification_CreditFeeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.T_Balance_CancelAfterCerification_CreditFeeRowChanged != null))
+                {
+                    this.T_Balance_CancelAfterCerification_CreditFeeRowChanged(this, new T_Balance_CancelAfterCerification_CreditFeeRowChangeEvent(((T_Balance_CancelAfterCerification_CreditFeeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.T_Balance_CancelAfterCerification_CreditFeeRowChanging != null))
+                {
+                    this.T_Balance_CancelAfterCerification_CreditFeeRowChanging(this, new T_Balance_CancelAfterCerification_CreditFeeRowChangeEvent(((T_Balance_CancelAfterCerification_CreditFeeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.T_Balance_CancelAfterCerification_CreditFeeRowDeleted != null))
+                {
+                    this.T_Balance_CancelAfterCerification_CreditFeeRowDeleted(this, new T_Balance_CancelAfterCerification_CreditFeeRowChangeEvent(((T_Balance_CancelAfterCerification_CreditFeeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.T_Balance_CancelAfterCerification_CreditFeeRowDeleting != null))
+                {
+                    this.T_Balance_CancelAfterCerification_CreditFeeRowDeleting(this, new T_Balance_CancelAfterCerification_CreditFeeRowChangeEvent(((T_Balance_CancelAfterCerification_CreditFeeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void RemoveT_Balance_CancelAfterCerification_CreditFeeRow(T_Balance_CancelAfterCerification_CreditFeeRow row)
+            {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs)
+            {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetAttemperVehicleMain ds = new DataSetAttemperVehicleMain();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_Balance_CancelAfterCerification_CreditFeeDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace))
+                {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try
+                    {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); )
+                        {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length))
+                            {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); )
+                                            {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length))
+                                {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if ((s1 != null))
+                        {
+                            s1.Close();
+                        }
+                        if ((s2 != null))
+                        {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }
