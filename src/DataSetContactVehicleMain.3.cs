@@ -17,6 +17,12 @@ namespace MODEL {
             private T_trafficRegisterVehicleInfoDataTable tableT_trafficRegisterVehicleInfo;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_trafficRegisterVehicleInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_trafficRegisterVehicleInfo = ((T_trafficRegisterVehicleInfoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetModifyDateNull() {
                 // Empty is represented by Convert.DBNull, not a C# null. After this call
                 // IsModifyDateNull-style checks return true, and any typed getter for the column

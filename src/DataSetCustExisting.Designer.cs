@@ -3,8 +3,408 @@
 namespace MODEL {
     
     
+    [global::System.Serializable()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetCustExisting")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetCustExisting : global::System.Data.DataSet {
+        private V_custExisting_LinkmanDataTable tableV_custExisting_Linkman;
+
+        private T_sysUserCustomerPowerDataTable tableT_sysUserCustomerPower;
+
+        private T_custExistingDataTable tableT_custExisting;
+
+        private T_LatentCust_BusinessInfoDataTable tableT_LatentCust_BusinessInfo;
+
+        private global::System.Data.DataRelation relationT_custExisting_T_LatentCust_BusinessInfo;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetCustExisting() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetCustExisting(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["V_custExisting_Linkman"] != null)) {
+                    base.Tables.Add(new V_custExisting_LinkmanDataTable(ds.Tables["V_custExisting_Linkman"]));
+                }
+                if ((ds.Tables["T_sysUserCustomerPower"] != null)) {
+                    base.Tables.Add(new T_sysUserCustomerPowerDataTable(ds.Tables["T_sysUserCustomerPower"]));
+                }
+                if ((ds.Tables["T_custExisting"] != null)) {
+                    base.Tables.Add(new T_custExistingDataTable(ds.Tables["T_custExisting"]));
+                }
+                if ((ds.Tables["T_LatentCust_BusinessInfo"] != null)) {
+                    base.Tables.Add(new T_LatentCust_BusinessInfoDataTable(ds.Tables["T_LatentCust_BusinessInfo"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_custExisting_LinkmanDataTable V_custExisting_Linkman {
+            get {
+                return this.tableV_custExisting_Linkman;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_sysUserCustomerPowerDataTable T_sysUserCustomerPower {
+            get {
+                return this.tableT_sysUserCustomerPower;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_custExistingDataTable T_custExisting {
+            get {
+                return this.tableT_custExisting;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_LatentCust_BusinessInfoDataTable T_LatentCust_BusinessInfo {
+            get {
+                return this.tableT_LatentCust_BusinessInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetCustExisting cln = ((DataSetCustExisting)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["V_custExisting_Linkman"] != null)) {
+                    base.Tables.Add(new V_custExisting_LinkmanDataTable(ds.Tables["V_custExisting_Linkman"]));
+                }
+                if ((ds.Tables["T_sysUserCustomerPower"] != null)) {
+                    base.Tables.Add(new T_sysUserCustomerPowerDataTable(ds.Tables["T_sysUserCustomerPower"]));
+                }
+                if ((ds.Tables["T_custExisting"] != null)) {
+                    base.Tables.Add(new T_custExistingDataTable(ds.Tables["T_custExisting"]));
+                }
+                if ((ds.Tables["T_LatentCust_BusinessInfo"] != null)) {
+                    base.Tables.Add(new T_LatentCust_BusinessInfoDataTable(ds.Tables["T_LatentCust_BusinessInfo"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableV_custExisting_Linkman = ((V_custExisting_LinkmanDataTable)(base.Tables["V_custExisting_Linkman"]));
+            if ((initTable == true)) {
+                if ((this.tableV_custExisting_Linkman != null)) {
+                    this.tableV_custExisting_Linkman.InitVars();
+                }
+            }
+            this.tableT_sysUserCustomerPower = ((T_sysUserCustomerPowerDataTable)(base.Tables["T_sysUserCustomerPower"]));
+            if ((initTable == true)) {
+                if ((this.tableT_sysUserCustomerPower != null)) {
+                    this.tableT_sysUserCustomerPower.InitVars();
+                }
+            }
+            this.tableT_custExisting = ((T_custExistingDataTable)(base.Tables["T_custExisting"]));
+            if ((initTable == true)) {
+                if ((this.tableT_custExisting != null)) {
+                    this.tableT_custExisting.InitVars();
+                }
+            }
+            this.tableT_LatentCust_BusinessInfo = ((T_LatentCust_BusinessInfoDataTable)(base.Tables["T_LatentCust_BusinessInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableT_LatentCust_BusinessInfo != null)) {
+                    this.tableT_LatentCust_BusinessInfo.InitVars();
+                }
+            }
+            this.relationT_custExisting_T_LatentCust_BusinessInfo = this.Relations["T_custExisting_T_LatentCust_BusinessInfo"];
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetCustExisting";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetCustExisting.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableV_custExisting_Linkman = new V_custExisting_LinkmanDataTable();
+            base.Tables.Add(this.tableV_custExisting_Linkman);
+            this.tableT_sysUserCustomerPower = new T_sysUserCustomerPowerDataTable();
+            base.Tables.Add(this.tableT_sysUserCustomerPower);
+            this.tableT_custExisting = new T_custExistingDataTable();
+            base.Tables.Add(this.tableT_custExisting);
+            this.tableT_LatentCust_BusinessInfo = new T_LatentCust_BusinessInfoDataTable();
+            base.Tables.Add(this.tableT_LatentCust_BusinessInfo);
+            this.relationT_custExisting_T_LatentCust_BusinessInfo = new global::System.Data.DataRelation("T_custExisting_T_LatentCust_BusinessInfo", new global::System.Data.DataColumn[] {
+                        this.tableT_custExisting.Cust_CodeColumn}, new global::System.Data.DataColumn[] {
+                        this.tableT_LatentCust_BusinessInfo.Cust_CodeColumn}, false);
+            this.Relations.Add(this.relationT_custExisting_T_LatentCust_BusinessInfo);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_custExisting_Linkman() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_sysUserCustomerPower() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_custExisting() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_LatentCust_BusinessInfo() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetCustExisting ds = new DataSetCustExisting();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_LatentCust_BusinessInfoRow : global::System.Data.DataRow {
+
+            private T_LatentCust_BusinessInfoDataTable tableT_LatentCust_BusinessInfo;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_LatentCust_BusinessInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_LatentCust_BusinessInfo = ((T_LatentCust_BusinessInfoDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Cust_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_LatentCust_BusinessInfo.Cust_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_LatentCust_BusinessInfo”中列“Cust_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_LatentCust_BusinessInfo.Cust_CodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Business_Type {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_LatentCust_BusinessInfo.Business_TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_LatentCust_BusinessInfo”中列“Business_Type”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_LatentCust_BusinessInfo.Business_TypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Business_Num {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_LatentCust_BusinessInfo.Business_NumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_LatentCust_BusinessInfo”中列“Business_Num”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_LatentCust_BusinessInfo.Business_NumColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Business_Provider {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_LatentCust_BusinessInfo.Business_ProviderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_LatentCust_BusinessInfo”中列“Business_Provider”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_LatentCust_BusinessInfo.Business_ProviderColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Provider_Code {

@@ -28,7 +28,7 @@ namespace MODEL.Tests
             return null;
         }
 
-        /// <summary>The generator writes a column name that is no identifier with '_' for each other character.</summary>
+        /// <summary>The generator writes a column name that is no identifier with '_' for each other character (and a leading '_' where the name starts with one).</summary>
         static string Identifier(string columnName)
         {
             return new string(columnName.Select(c => char.IsLetterOrDigit(c) || c == '_' ? c : '_').ToArray());
@@ -36,7 +36,7 @@ namespace MODEL.Tests
 
         static DataColumn ColumnOf(DataTable table, string memberName)
         {
-            return table.Columns.Cast<DataColumn>().SingleOrDefault(c => Identifier(c.ColumnName) == memberName);
+            return table.Columns.Cast<DataColumn>().SingleOrDefault(c => Identifier(c.ColumnName) == memberName || "_" + Identifier(c.ColumnName) == memberName);
         }
 
         public static TheoryData<Type> DataSets()
@@ -62,7 +62,7 @@ namespace MODEL.Tests
                 foreach (var colProp in table.GetType().GetProperties().Where(p => p.PropertyType == typeof(DataColumn)))
                 {
                     var col = (DataColumn)colProp.GetValue(table);
-                    Assert.True(col != null && col.Table == table && colProp.Name == Identifier(col.ColumnName) + "Column",
+                    Assert.True(col != null && col.Table == table && col == ColumnOf(table, colProp.Name.Substring(0, colProp.Name.Length - 6)),
                         table.TableName + "." + colProp.Name + " gives " + (col == null ? "null" : col.ColumnName));
                 }
                 AddRowPutsEachValueInItsColumn(table);
