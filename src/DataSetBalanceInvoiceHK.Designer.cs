@@ -1,8 +1,752 @@
  namespace MODEL {
     
     
+    [global::System.Serializable()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetBalanceInvoiceHK")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetBalanceInvoiceHK : global::System.Data.DataSet {
+        private T_Balance_InvoiceHKDataTable tableT_Balance_InvoiceHK;
+        
+        private T_Balance_InvoiceHK_DetailsDataTable tableT_Balance_InvoiceHK_Details;
+        
+        private T_Balance_InvoiceHK_PrintInfoDataTable tableT_Balance_InvoiceHK_PrintInfo;
+        
+        private T_Balance_InvoiceInfoDataTable tableT_Balance_InvoiceInfo;
+        
+        private T_Balance_InvoiceCodeAreaDataTable tableT_Balance_InvoiceCodeArea;
+        
+        private T_Balance_OutExcelDataTable tableT_Balance_OutExcel;
+        
+        private global::System.Data.DataRelation relationFK_T_Balance_InvoiceHK_Details_T_Balance_InvoiceHK;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetBalanceInvoiceHK() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetBalanceInvoiceHK(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["T_Balance_InvoiceHK"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceHKDataTable(ds.Tables["T_Balance_InvoiceHK"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceHK_Details"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceHK_DetailsDataTable(ds.Tables["T_Balance_InvoiceHK_Details"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceHK_PrintInfo"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceHK_PrintInfoDataTable(ds.Tables["T_Balance_InvoiceHK_PrintInfo"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceInfo"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceInfoDataTable(ds.Tables["T_Balance_InvoiceInfo"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceCodeArea"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceCodeAreaDataTable(ds.Tables["T_Balance_InvoiceCodeArea"]));
+                }
+                if ((ds.Tables["T_Balance_OutExcel"] != null)) {
+                    base.Tables.Add(new T_Balance_OutExcelDataTable(ds.Tables["T_Balance_OutExcel"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_Balance_InvoiceHKDataTable T_Balance_InvoiceHK {
+            get {
+                return this.tableT_Balance_InvoiceHK;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_Balance_InvoiceHK_DetailsDataTable T_Balance_InvoiceHK_Details {
+            get {
+                return this.tableT_Balance_InvoiceHK_Details;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_Balance_InvoiceHK_PrintInfoDataTable T_Balance_InvoiceHK_PrintInfo {
+            get {
+                return this.tableT_Balance_InvoiceHK_PrintInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_Balance_InvoiceInfoDataTable T_Balance_InvoiceInfo {
+            get {
+                return this.tableT_Balance_InvoiceInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_Balance_InvoiceCodeAreaDataTable T_Balance_InvoiceCodeArea {
+            get {
+                return this.tableT_Balance_InvoiceCodeArea;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_Balance_OutExcelDataTable T_Balance_OutExcel {
+            get {
+                return this.tableT_Balance_OutExcel;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetBalanceInvoiceHK cln = ((DataSetBalanceInvoiceHK)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["T_Balance_InvoiceHK"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceHKDataTable(ds.Tables["T_Balance_InvoiceHK"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceHK_Details"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceHK_DetailsDataTable(ds.Tables["T_Balance_InvoiceHK_Details"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceHK_PrintInfo"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceHK_PrintInfoDataTable(ds.Tables["T_Balance_InvoiceHK_PrintInfo"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceInfo"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceInfoDataTable(ds.Tables["T_Balance_InvoiceInfo"]));
+                }
+                if ((ds.Tables["T_Balance_InvoiceCodeArea"] != null)) {
+                    base.Tables.Add(new T_Balance_InvoiceCodeAreaDataTable(ds.Tables["T_Balance_InvoiceCodeArea"]));
+                }
+                if ((ds.Tables["T_Balance_OutExcel"] != null)) {
+                    base.Tables.Add(new T_Balance_OutExcelDataTable(ds.Tables["T_Balance_OutExcel"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableT_Balance_InvoiceHK = ((T_Balance_InvoiceHKDataTable)(base.Tables["T_Balance_InvoiceHK"]));
+            if ((initTable == true)) {
+                if ((this.tableT_Balance_InvoiceHK != null)) {
+                    this.tableT_Balance_InvoiceHK.InitVars();
+                }
+            }
+            this.tableT_Balance_InvoiceHK_Details = ((T_Balance_InvoiceHK_DetailsDataTable)(base.Tables["T_Balance_InvoiceHK_Details"]));
+            if ((initTable == true)) {
+                if ((this.tableT_Balance_InvoiceHK_Details != null)) {
+                    this.tableT_Balance_InvoiceHK_Details.InitVars();
+                }
+            }
+            this.tableT_Balance_InvoiceHK_PrintInfo = ((T_Balance_InvoiceHK_PrintInfoDataTable)(base.Tables["T_Balance_InvoiceHK_PrintInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableT_Balance_InvoiceHK_PrintInfo != null)) {
+                    this.tableT_Balance_InvoiceHK_PrintInfo.InitVars();
+                }
+            }
+            this.tableT_Balance_InvoiceInfo = ((T_Balance_InvoiceInfoDataTable)(base.Tables["T_Balance_InvoiceInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableT_Balance_InvoiceInfo != null)) {
+                    this.tableT_Balance_InvoiceInfo.InitVars();
+                }
+            }
+            this.tableT_Balance_InvoiceCodeArea = ((T_Balance_InvoiceCodeAreaDataTable)(base.Tables["T_Balance_InvoiceCodeArea"]));
+            if ((initTable == true)) {
+                if ((this.tableT_Balance_InvoiceCodeArea != null)) {
+                    this.tableT_Balance_InvoiceCodeArea.InitVars();
+                }
+            }
+            this.tableT_Balance_OutExcel = ((T_Balance_OutExcelDataTable)(base.Tables["T_Balance_OutExcel"]));
+            if ((initTable == true)) {
+                if ((this.tableT_Balance_OutExcel != null)) {
+                    this.tableT_Balance_OutExcel.InitVars();
+                }
+            }
+            this.relationFK_T_Balance_InvoiceHK_Details_T_Balance_InvoiceHK = this.Relations["FK_T_Balance_InvoiceHK_Details_T_Balance_InvoiceHK"];
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetBalanceInvoiceHK";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetBalanceInvoiceHK.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableT_Balance_InvoiceHK = new T_Balance_InvoiceHKDataTable();
+            base.Tables.Add(this.tableT_Balance_InvoiceHK);
+            this.tableT_Balance_InvoiceHK_Details = new T_Balance_InvoiceHK_DetailsDataTable();
+            base.Tables.Add(this.tableT_Balance_InvoiceHK_Details);
+            this.tableT_Balance_InvoiceHK_PrintInfo = new T_Balance_InvoiceHK_PrintInfoDataTable();
+            base.Tables.Add(this.tableT_Balance_InvoiceHK_PrintInfo);
+            this.tableT_Balance_InvoiceInfo = new T_Balance_InvoiceInfoDataTable();
+            base.Tables.Add(this.tableT_Balance_InvoiceInfo);
+            this.tableT_Balance_InvoiceCodeArea = new T_Balance_InvoiceCodeAreaDataTable();
+            base.Tables.Add(this.tableT_Balance_InvoiceCodeArea);
+            this.tableT_Balance_OutExcel = new T_Balance_OutExcelDataTable();
+            base.Tables.Add(this.tableT_Balance_OutExcel);
+            this.relationFK_T_Balance_InvoiceHK_Details_T_Balance_InvoiceHK = new global::System.Data.DataRelation("FK_T_Balance_InvoiceHK_Details_T_Balance_InvoiceHK", new global::System.Data.DataColumn[] {
+                        this.tableT_Balance_InvoiceHK.SystemIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableT_Balance_InvoiceHK_Details.SystemIDColumn}, false);
+            this.Relations.Add(this.relationFK_T_Balance_InvoiceHK_Details_T_Balance_InvoiceHK);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_Balance_InvoiceHK() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_Balance_InvoiceHK_Details() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_Balance_InvoiceHK_PrintInfo() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_Balance_InvoiceInfo() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_Balance_InvoiceCodeArea() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_Balance_OutExcel() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetBalanceInvoiceHK ds = new DataSetBalanceInvoiceHK();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_Balance_InvoiceHKDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnSystemID;
+            
+            private global::System.Data.DataColumn columnInvoiceCode;
+            
+            private global::System.Data.DataColumn columnInvoiceDate;
+            
+            private global::System.Data.DataColumn columnCustName;
+            
+            private global::System.Data.DataColumn columnCurrency_Sign;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnOtherAddress;
+            
+            private global::System.Data.DataColumn columnRemark;
+            
+            private global::System.Data.DataColumn columnOtherRemark;
+            
+            private global::System.Data.DataColumn columnShipperName;
+            
+            private global::System.Data.DataColumn columnConsigneeName;
+            
+            private global::System.Data.DataColumn columnPlateAndCarton;
+            
+            private global::System.Data.DataColumn columnModifier;
+            
+            private global::System.Data.DataColumn columnModifyDate;
+            
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+            
+            private global::System.Data.DataColumn columnRecordDate;
+            
+            private global::System.Data.DataColumn columnRecorder;
+            
+            private global::System.Data.DataColumn columnSys_Company_Code;
+            
+            private global::System.Data.DataColumn columnTheirRange;
+            
+            private global::System.Data.DataColumn columnInvoiceMode;
+            
+            private global::System.Data.DataColumn columnTotalMoney;
+            
+            private global::System.Data.DataColumn columnEngMoney;
+            
+            private global::System.Data.DataColumn columnExchange_rate;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            private global::System.Data.DataColumn columnIsCheck;
+            
+            private global::System.Data.DataColumn columnCustCode;
+            
+            private global::System.Data.DataColumn columnBK_WB_NO;
+            
+            private T_Balance_InvoiceHKRowChangeEventHandler hj;
+            
+            private T_Balance_InvoiceHKRowChangeEventHandler hk;
+            
+            private T_Balance_InvoiceHKRowChangeEventHandler hl;
+            
+            private T_Balance_InvoiceHKRowChangeEventHandler hm;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_Balance_InvoiceHKDataTable() {
+                this.TableName = "T_Balance_InvoiceHK";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_Balance_InvoiceHKDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_Balance_InvoiceHKDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SystemIDColumn {
+                get {
+                    return this.columnSystemID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCodeColumn {
+                get {
+                    return this.columnInvoiceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceDateColumn {
+                get {
+                    return this.columnInvoiceDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustNameColumn {
+                get {
+                    return this.columnCustName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_SignColumn {
+                get {
+                    return this.columnCurrency_Sign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OtherAddressColumn {
+                get {
+                    return this.columnOtherAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OtherRemarkColumn {
+                get {
+                    return this.columnOtherRemark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateAndCartonColumn {
+                get {
+                    return this.columnPlateAndCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TheirRangeColumn {
+                get {
+                    return this.columnTheirRange;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceModeColumn {
+                get {
+                    return this.columnInvoiceMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalMoneyColumn {
+                get {
+                    return this.columnTotalMoney;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EngMoneyColumn {
+                get {
+                    return this.columnEngMoney;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Exchange_rateColumn {
+                get {
+                    return this.columnExchange_rate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCheckColumn {
+                get {
+                    return this.columnIsCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustCodeColumn {
+                get {
+                    return this.columnCustCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BK_WB_NOColumn {
+                get {
+                    return this.columnBK_WB_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_Balance_InvoiceHKRow this[int index] {
+                get {
+                    return ((T_Balance_InvoiceHKRow)(this.Rows[index]));
+                }
+            }
+            
+            public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.hj += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.hj -= value;
+                }
+            }
+            
+            public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.hk += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.hk -= value;
+                }
+            }
+            
+            public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.hl += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.hl -= value;
+                }
+            }
+            
+            public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.hm += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.hm -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_Balance_InvoiceHKRow(T_Balance_InvoiceHKRow row) {
+                this.Rows.Add(row);
+            }
+            
     
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Balance_InvoiceHKRow AddT_Balance_InvoiceHKRow(string SystemID, string InvoiceCode, System.DateTime InvoiceDate, string CustName, string Currency_Sign, string Address, string OtherAddress, string Remark, string OtherRemark, string ShipperName, string ConsigneeName, string PlateAndCarton, string Modifier, System.DateTime ModifyDate, string Operation_Company_Code, System.DateTime RecordDate, string Recorder, string Sys_Company_Code, System.DateTime TheirRange, string InvoiceMode, string TotalMoney, string EngMoney, decimal Exchange_rate, bool Selected, string IsCheck, string CustCode, string BK_WB_NO) {
@@ -604,6 +1348,81 @@
                 if ((this.rowDeletedHandler != null)) {
                     this.rowDeletedHandler(this, new T_Balance_InvoiceHK_DetailsRowChangeEvent(((T_Balance_InvoiceHK_DetailsRow)(e.Row)), e.Action));
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Balance_InvoiceHK_DetailsRowChangeEvent(((T_Balance_InvoiceHK_DetailsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_Balance_InvoiceHK_DetailsRow(T_Balance_InvoiceHK_DetailsRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetBalanceInvoiceHK ds = new DataSetBalanceInvoiceHK();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_Balance_InvoiceHK_DetailsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

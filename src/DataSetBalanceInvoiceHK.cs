@@ -7,7 +7,237 @@ namespace MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_Balance_OutExcelDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnInvoiceDate;
+            
+            private global::System.Data.DataColumn columnInvoiceCode;
+            
+            private global::System.Data.DataColumn columnCustName;
+            
+            private global::System.Data.DataColumn columnHaveTime;
+            
+            private global::System.Data.DataColumn columnCarriage;
+            
+            private global::System.Data.DataColumn columnCustomsClearanceFee;
+            
+            private global::System.Data.DataColumn columnAnnualLicenseFee;
+            
+            private global::System.Data.DataColumn columnStorageFee;
+            
+            private global::System.Data.DataColumn columnHandlingCharges;
+            
+            private global::System.Data.DataColumn columnPickupFee;
+            
+            private global::System.Data.DataColumn columnPalletFee;
+            
+            private global::System.Data.DataColumn columnOtherFee;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnUSDTotal;
+            
+            private global::System.Data.DataColumn columnHKDTotal;
+            
+            private global::System.Data.DataColumn columnEmployee_Name;
+            
+            private global::System.Data.DataColumn columnCurrency_Sign;
+            
+            private global::System.Data.DataColumn columnExchange_rate;
+            
+            private global::System.Data.DataColumn columnRMBTotal;
+            
+            private global::System.Data.DataColumn columnCustCode;
+            
+            private T_Balance_OutExcelRowChangeEventHandler id;
+            
+            private T_Balance_OutExcelRowChangeEventHandler ie;
+            
+            private T_Balance_OutExcelRowChangeEventHandler ig;
+            
+            private T_Balance_OutExcelRowChangeEventHandler ih;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_Balance_OutExcelDataTable() {
+                this.TableName = "T_Balance_OutExcel";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_Balance_OutExcelDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_Balance_OutExcelDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceDateColumn {
+                get {
+                    return this.columnInvoiceDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCodeColumn {
+                get {
+                    return this.columnInvoiceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustNameColumn {
+                get {
+                    return this.columnCustName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HaveTimeColumn {
+                get {
+                    return this.columnHaveTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CarriageColumn {
+                get {
+                    return this.columnCarriage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomsClearanceFeeColumn {
+                get {
+                    return this.columnCustomsClearanceFee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AnnualLicenseFeeColumn {
+                get {
+                    return this.columnAnnualLicenseFee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageFeeColumn {
+                get {
+                    return this.columnStorageFee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HandlingChargesColumn {
+                get {
+                    return this.columnHandlingCharges;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupFeeColumn {
+                get {
+                    return this.columnPickupFee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PalletFeeColumn {
+                get {
+                    return this.columnPalletFee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OtherFeeColumn {
+                get {
+                    return this.columnOtherFee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USDTotalColumn {
+                get {
+                    return this.columnUSDTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HKDTotalColumn {
+                get {
+                    return this.columnHKDTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Employee_NameColumn {
+                get {
+                    return this.columnEmployee_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_SignColumn {
+                get {
+                    return this.columnCurrency_Sign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Exchange_rateColumn {
+                get {
+                    return this.columnExchange_rate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RMBTotalColumn {
+                get {
+                    return this.columnRMBTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustCodeColumn {
+                get {
+                    return this.columnCustCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Balance_OutExcelRow this[int index] {
