@@ -352,32 +352,32 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_OperateCostPayAbleInfoRowChanged != null)) {
-                    this.T_OperateCostPayAbleInfoRowChanged(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_OperateCostPayAbleInfoRowChanging != null)) {
-                    this.T_OperateCostPayAbleInfoRowChanging(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_OperateCostPayAbleInfoRowDeleted != null)) {
-                    this.T_OperateCostPayAbleInfoRowDeleted(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_OperateCostPayAbleInfoRowDeleting != null)) {
-                    this.T_OperateCostPayAbleInfoRowDeleting(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_OperateCostPayAbleInfoRowChangeEvent(((T_OperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             
@@ -495,13 +495,13 @@ namespace MODEL {
             
             private global::System.Data.DataColumn columnPriceTotal;
             
-            private T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowChanging;
+            public event T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowChanging;
             
-            private T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowChanged;
+            public event T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowChanged;
             
-            private T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowDeleting;
+            public event T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowDeleting;
             
-            private T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowDeleted;
+            public event T_attemperPayMoneyMainRowChangeEventHandler T_attemperPayMoneyMainRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_attemperPayMoneyMainDataTable() {
@@ -686,6 +686,249 @@ namespace MODEL {
                 get {
                     return this.Rows.Count;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperPayMoneyMainRow this[int index] {
+                get {
+                    return ((T_attemperPayMoneyMainRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_attemperPayMoneyMainRow(T_attemperPayMoneyMainRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperPayMoneyMainRow AddT_attemperPayMoneyMainRow(System.Guid ID, string AttemperVehicleCode, string DispatchingCode, string SuppCode, string SuppName, System.DateTime HappenTime, string HappenSite, string Remark, string IsAuditing, string Auditor, System.DateTime AuditingDate, string TheirRange, string BillNO, decimal PriceAccount, decimal PriceCiq, decimal PriceStation, decimal PricePerson, decimal PriceOther) {
+                T_attemperPayMoneyMainRow rowT_attemperPayMoneyMainRow = ((T_attemperPayMoneyMainRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID,
+                        AttemperVehicleCode,
+                        DispatchingCode,
+                        SuppCode,
+                        SuppName,
+                        HappenTime,
+                        HappenSite,
+                        Remark,
+                        IsAuditing,
+                        Auditor,
+                        AuditingDate,
+                        TheirRange,
+                        BillNO,
+                        PriceAccount,
+                        PriceCiq,
+                        PriceStation,
+                        PricePerson,
+                        PriceOther,
+                        null};
+                rowT_attemperPayMoneyMainRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_attemperPayMoneyMainRow);
+                return rowT_attemperPayMoneyMainRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_attemperPayMoneyMainDataTable cln = ((T_attemperPayMoneyMainDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_attemperPayMoneyMainDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnAttemperVehicleCode = base.Columns["AttemperVehicleCode"];
+                this.columnDispatchingCode = base.Columns["DispatchingCode"];
+                this.columnSuppCode = base.Columns["SuppCode"];
+                this.columnSuppName = base.Columns["SuppName"];
+                this.columnHappenTime = base.Columns["HappenTime"];
+                this.columnHappenSite = base.Columns["HappenSite"];
+                this.columnRemark = base.Columns["Remark"];
+                this.columnIsAuditing = base.Columns["IsAuditing"];
+                this.columnAuditor = base.Columns["Auditor"];
+                this.columnAuditingDate = base.Columns["AuditingDate"];
+                this.columnTheirRange = base.Columns["TheirRange"];
+                this.columnBillNO = base.Columns["BillNO"];
+                this.columnPriceAccount = base.Columns["PriceAccount"];
+                this.columnPriceCiq = base.Columns["PriceCiq"];
+                this.columnPriceStation = base.Columns["PriceStation"];
+                this.columnPricePerson = base.Columns["PricePerson"];
+                this.columnPriceOther = base.Columns["PriceOther"];
+                this.columnPriceTotal = base.Columns["PriceTotal"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnAttemperVehicleCode = new global::System.Data.DataColumn("AttemperVehicleCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttemperVehicleCode);
+                this.columnDispatchingCode = new global::System.Data.DataColumn("DispatchingCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDispatchingCode);
+                this.columnSuppCode = new global::System.Data.DataColumn("SuppCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuppCode);
+                this.columnSuppName = new global::System.Data.DataColumn("SuppName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuppName);
+                this.columnHappenTime = new global::System.Data.DataColumn("HappenTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHappenTime);
+                this.columnHappenSite = new global::System.Data.DataColumn("HappenSite", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHappenSite);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.columnIsAuditing = new global::System.Data.DataColumn("IsAuditing", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAuditing);
+                this.columnAuditor = new global::System.Data.DataColumn("Auditor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditor);
+                this.columnAuditingDate = new global::System.Data.DataColumn("AuditingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditingDate);
+                this.columnTheirRange = new global::System.Data.DataColumn("TheirRange", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTheirRange);
+                this.columnBillNO = new global::System.Data.DataColumn("BillNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBillNO);
+                this.columnPriceAccount = new global::System.Data.DataColumn("PriceAccount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceAccount);
+                this.columnPriceCiq = new global::System.Data.DataColumn("PriceCiq", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceCiq);
+                this.columnPriceStation = new global::System.Data.DataColumn("PriceStation", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceStation);
+                this.columnPricePerson = new global::System.Data.DataColumn("PricePerson", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPricePerson);
+                this.columnPriceOther = new global::System.Data.DataColumn("PriceOther", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceOther);
+                this.columnPriceTotal = new global::System.Data.DataColumn("PriceTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTotal);
+                this.columnID.AllowDBNull = false;
+                this.columnPriceTotal.ReadOnly = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.PriceTotalColumn.Expression = "PriceAccount + PriceCiq + PriceStation + PricePerson + PriceOther";
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperPayMoneyMainRow NewT_attemperPayMoneyMainRow() {
+                return ((T_attemperPayMoneyMainRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_attemperPayMoneyMainRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_attemperPayMoneyMainRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_attemperPayMoneyMainRowChanged != null)) {
+                    this.T_attemperPayMoneyMainRowChanged(this, new T_attemperPayMoneyMainRowChangeEvent(((T_attemperPayMoneyMainRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_attemperPayMoneyMainRowChanging != null)) {
+                    this.T_attemperPayMoneyMainRowChanging(this, new T_attemperPayMoneyMainRowChangeEvent(((T_attemperPayMoneyMainRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_attemperPayMoneyMainRowDeleted != null)) {
+                    this.T_attemperPayMoneyMainRowDeleted(this, new T_attemperPayMoneyMainRowChangeEvent(((T_attemperPayMoneyMainRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_attemperPayMoneyMainRowDeleting != null)) {
+                    this.T_attemperPayMoneyMainRowDeleting(this, new T_attemperPayMoneyMainRowChangeEvent(((T_attemperPayMoneyMainRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_attemperPayMoneyMainRow(T_attemperPayMoneyMainRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetOperateCostPayBill ds = new DataSetOperateCostPayBill();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_attemperPayMoneyMainDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

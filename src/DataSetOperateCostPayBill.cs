@@ -4,7 +4,184 @@ namespace MODEL {
     
     
     public partial class DataSetOperateCostPayBill : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_attemperPayMoneyDetailsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private T_attemperPayMoneyDetailsRowChangeEventHandler qm;
+
+            private T_attemperPayMoneyDetailsRowChangeEventHandler qn;
+
+            private T_attemperPayMoneyDetailsRowChangeEventHandler qo;
+
+            private T_attemperPayMoneyDetailsRowChangeEventHandler qp;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperPayMoneyDetailsDataTable() {
+                this.TableName = "T_attemperPayMoneyDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_attemperPayMoneyDetailsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_attemperPayMoneyDetailsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperPayMoneyDetailsRow this[int index] {
+                get {
+                    return ((T_attemperPayMoneyDetailsRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_attemperPayMoneyDetailsRowChangeEventHandler T_attemperPayMoneyDetailsRowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.qm = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qm, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.qm = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qm, value)));
+                }
+            }
+
+            public event T_attemperPayMoneyDetailsRowChangeEventHandler T_attemperPayMoneyDetailsRowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.qn = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qn, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.qn = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qn, value)));
+                }
+            }
+
+            public event T_attemperPayMoneyDetailsRowChangeEventHandler T_attemperPayMoneyDetailsRowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.qo = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qo, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.qo = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qo, value)));
+                }
+            }
+
+            public event T_attemperPayMoneyDetailsRowChangeEventHandler T_attemperPayMoneyDetailsRowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.qp = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qp, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.qp = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qp, value)));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_attemperPayMoneyDetailsRow(T_attemperPayMoneyDetailsRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_attemperPayMoneyDetailsDataTable cln = ((T_attemperPayMoneyDetailsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_attemperPayMoneyDetailsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperPayMoneyDetailsRow NewT_attemperPayMoneyDetailsRow() {
+                return ((T_attemperPayMoneyDetailsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_attemperPayMoneyDetailsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_attemperPayMoneyDetailsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.qn != null)) {
+                    this.qn(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.qm != null)) {
+                    this.qm(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.qp != null)) {
+                    this.qp(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
