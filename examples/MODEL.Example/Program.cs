@@ -1,13 +1,16 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using MODEL;
+using MODEL.DataSetReceivableTransportInformationTableAdapters;
 using MODEL.PublicControl;
 
 namespace MODEL.Example
 {
     /// <summary>
     /// Builds a typed DataSet, ships it through DataSetSerialize and an RpcParameter through
-    /// RpcParameterSerialize, as the client and the service do, and prints what came back.
+    /// RpcParameterSerialize, as the client and the service do, and prints what came back; then
+    /// reads the receivables view from the database that App.config names.
     /// </summary>
     class Program
     {
@@ -36,6 +39,18 @@ namespace MODEL.Example
             Console.WriteLine("RpcParameter back: {0}.{1}({2}), DataSet {3} with {4} rows",
                 callBack.ClassName, callBack.MethodName, callBack.Parameter,
                 callBack.dsData.GetType().Name, callBack.dsData.Tables["T_transCompany_Info"].Rows.Count);
+
+            try
+            {
+                var view = new V_ReceivableTransportInformationTableAdapter().GetData();
+                Console.WriteLine("V_ReceivableTransportInformation from the database: {0} rows", view.Count);
+                foreach (DataSetReceivableTransportInformation.V_ReceivableTransportInformationRow row in view)
+                    Console.WriteLine("  {0} / {1}", row.FatherDispatchingCode, row.OrderCode);
+            }
+            catch (SqlException e)
+            {
+                Console.WriteLine("V_ReceivableTransportInformation: " + e.Errors[0].Message);
+            }
         }
     }
 }
