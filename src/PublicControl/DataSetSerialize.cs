@@ -34,7 +34,7 @@ namespace MODEL.PublicControl
                 {
                     bresult = b;
                 }
-                return b;
+                return bresult;
             }
             catch
             {
@@ -60,7 +60,7 @@ namespace MODEL.PublicControl
                 }
 
 
-                MemoryStream ms_1 = new MemoryStream(bresult);
+                MemoryStream ms_1 = new MemoryStream(b);
                 IFormatter bf_1 = new BinaryFormatter();
 
                 object result_obj = bf_1.Deserialize(ms_1);
