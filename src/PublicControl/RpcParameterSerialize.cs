@@ -28,7 +28,7 @@ namespace MODEL.PublicControl
                     bresult = b;
                 }
 
-                return b;
+                return bresult;
             }
             catch
             {
@@ -54,7 +54,7 @@ namespace MODEL.PublicControl
                 }
 
 
-                MemoryStream ms_1 = new MemoryStream(bresult);
+                MemoryStream ms_1 = new MemoryStream(b);
                 BinaryFormatter frm_1 = new BinaryFormatter();
 
                 object result_obj = frm_1.Deserialize(ms_1);
