@@ -91,44 +91,44 @@ namespace MODEL {
             public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowChanging {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.ys += value;
+                    this.rowChangingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.ys -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowChanged {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.yt += value;
+                    this.rowChangedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.yt -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowDeleting {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.yu += value;
+                    this.rowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.yu -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_AttemBlanceBill_ADJRowChangeEventHandler T_AttemBlanceBill_ADJRowDeleted {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.yv += value;
+                    this.rowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.yv -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -252,32 +252,32 @@ namespace MODEL {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.yt != null)) {
-                    this.yt(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ys != null)) {
-                    this.ys(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.yv != null)) {
-                    this.yv(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.yu != null)) {
-                    this.yu(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_AttemBlanceBill_ADJRowChangeEvent(((T_AttemBlanceBill_ADJRow)(e.Row)), e.Action));
                 }
             }
 

@@ -247,55 +247,55 @@ namespace MODEL {
                 }
             }
 
-            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler yk;
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler rowChangingHandler;
 
-            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler yl;
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler rowChangedHandler;
 
-            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler ym;
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler rowDeletingHandler;
 
-            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler yn;
+            private T_BalanceCarValueAffirm_DetailsRowChangeEventHandler rowDeletedHandler;
 
             public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yk += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yk -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yl += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yl -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ym += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ym -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_BalanceCarValueAffirm_DetailsRowChangeEventHandler T_BalanceCarValueAffirm_DetailsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yn += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yn -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -458,32 +458,32 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.yl != null)) {
-                    this.yl(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.yk != null)) {
-                    this.yk(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.yn != null)) {
-                    this.yn(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ym != null)) {
-                    this.ym(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_BalanceCarValueAffirm_DetailsRowChangeEvent(((T_BalanceCarValueAffirm_DetailsRow)(e.Row)), e.Action));
                 }
             }
 

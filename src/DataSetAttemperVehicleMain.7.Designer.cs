@@ -427,13 +427,13 @@ namespace MODEL {
             
             private global::System.Data.DataColumn columnRecordDate;
             
-            private T_AttemBlanceBill_ADJRowChangeEventHandler ys;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler rowChangingHandler;
             
-            private T_AttemBlanceBill_ADJRowChangeEventHandler yt;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler rowChangedHandler;
             
-            private T_AttemBlanceBill_ADJRowChangeEventHandler yu;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler rowDeletingHandler;
             
-            private T_AttemBlanceBill_ADJRowChangeEventHandler yv;
+            private T_AttemBlanceBill_ADJRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_AttemBlanceBill_ADJDataTable() {

@@ -712,10 +712,10 @@ namespace MODEL {
             private global::System.Data.DataColumn columnDingCheRemark;
             private global::System.Data.DataColumn columnItemTotal;
             private global::System.Data.DataColumn columnTrafficCompanyName;
-            private T_attemperVehicleMainRowChangeEventHandler xl;
-            private T_attemperVehicleMainRowChangeEventHandler xm;
-            private T_attemperVehicleMainRowChangeEventHandler xn;
-            private T_attemperVehicleMainRowChangeEventHandler xo;
+            private T_attemperVehicleMainRowChangeEventHandler rowChangingHandler;
+            private T_attemperVehicleMainRowChangeEventHandler rowChangedHandler;
+            private T_attemperVehicleMainRowChangeEventHandler rowDeletingHandler;
+            private T_attemperVehicleMainRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_attemperVehicleMainDataTable() : 
@@ -1802,55 +1802,55 @@ namespace MODEL {
                 }
             }
 
-            private T_attemperDriverAnotherChargeRowChangeEventHandler xh;
+            private T_attemperDriverAnotherChargeRowChangeEventHandler rowChangingHandler;
 
-            private T_attemperDriverAnotherChargeRowChangeEventHandler xi;
+            private T_attemperDriverAnotherChargeRowChangeEventHandler rowChangedHandler;
 
-            private T_attemperDriverAnotherChargeRowChangeEventHandler xj;
+            private T_attemperDriverAnotherChargeRowChangeEventHandler rowDeletingHandler;
 
-            private T_attemperDriverAnotherChargeRowChangeEventHandler xk;
+            private T_attemperDriverAnotherChargeRowChangeEventHandler rowDeletedHandler;
 
             public event T_attemperDriverAnotherChargeRowChangeEventHandler T_attemperDriverAnotherChargeRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xh += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xh -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_attemperDriverAnotherChargeRowChangeEventHandler T_attemperDriverAnotherChargeRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xi += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xi -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_attemperDriverAnotherChargeRowChangeEventHandler T_attemperDriverAnotherChargeRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xj += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xj -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_attemperDriverAnotherChargeRowChangeEventHandler T_attemperDriverAnotherChargeRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xk += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xk -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -2009,32 +2009,32 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.xi != null)) {
-                    this.xi(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.xh != null)) {
-                    this.xh(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.xk != null)) {
-                    this.xk(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.xj != null)) {
-                    this.xj(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_attemperDriverAnotherChargeRowChangeEvent(((T_attemperDriverAnotherChargeRow)(e.Row)), e.Action));
                 }
             }
             

@@ -456,13 +456,13 @@
             
             private global::System.Data.DataColumn columnBK_WB_NO;
             
-            private T_Balance_InvoiceHKRowChangeEventHandler hj;
+            private T_Balance_InvoiceHKRowChangeEventHandler rowChangingHandler;
             
-            private T_Balance_InvoiceHKRowChangeEventHandler hk;
+            private T_Balance_InvoiceHKRowChangeEventHandler rowChangedHandler;
             
-            private T_Balance_InvoiceHKRowChangeEventHandler hl;
+            private T_Balance_InvoiceHKRowChangeEventHandler rowDeletingHandler;
             
-            private T_Balance_InvoiceHKRowChangeEventHandler hm;
+            private T_Balance_InvoiceHKRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Balance_InvoiceHKDataTable() {
@@ -701,44 +701,44 @@
             public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hj += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hj -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hk += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hk -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hl += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hl -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_Balance_InvoiceHKRowChangeEventHandler T_Balance_InvoiceHKRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hm += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hm -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -936,32 +936,32 @@
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.hk != null)) {
-                    this.hk(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hj != null)) {
-                    this.hj(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.hm != null)) {
-                    this.hm(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.hl != null)) {
-                    this.hl(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Balance_InvoiceHKRowChangeEvent(((T_Balance_InvoiceHKRow)(e.Row)), e.Action));
                 }
             }
             

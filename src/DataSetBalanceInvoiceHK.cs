@@ -52,13 +52,13 @@ namespace MODEL {
             
             private global::System.Data.DataColumn columnCustCode;
             
-            private T_Balance_OutExcelRowChangeEventHandler id;
+            private T_Balance_OutExcelRowChangeEventHandler rowChangingHandler;
             
-            private T_Balance_OutExcelRowChangeEventHandler ie;
+            private T_Balance_OutExcelRowChangeEventHandler rowChangedHandler;
             
-            private T_Balance_OutExcelRowChangeEventHandler ig;
+            private T_Balance_OutExcelRowChangeEventHandler rowDeletingHandler;
             
-            private T_Balance_OutExcelRowChangeEventHandler ih;
+            private T_Balance_OutExcelRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Balance_OutExcelDataTable() {
@@ -253,44 +253,44 @@ namespace MODEL {
                 // subscribing from several threads does not lose handlers.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.id += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.id -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_Balance_OutExcelRowChangeEventHandler T_Balance_OutExcelRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ie += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ie -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_Balance_OutExcelRowChangeEventHandler T_Balance_OutExcelRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ig += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ig -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_Balance_OutExcelRowChangeEventHandler T_Balance_OutExcelRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ih += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ih -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -449,8 +449,8 @@ namespace MODEL {
                 // The base event fires first, then the typed event; the handler field is checked
                 // for null because an event with no subscribers is null.
                 base.OnRowChanged(e);
-                if ((this.ie != null)) {
-                    this.ie(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
                 }
             }
             
@@ -459,24 +459,24 @@ namespace MODEL {
                 // Raised before a change is committed; an exception thrown by a handler here
                 // reaches the code that made the change.
                 base.OnRowChanging(e);
-                if ((this.id != null)) {
-                    this.id(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ih != null)) {
-                    this.ih(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ig != null)) {
-                    this.ig(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Balance_OutExcelRowChangeEvent(((T_Balance_OutExcelRow)(e.Row)), e.Action));
                 }
             }
             

@@ -394,13 +394,13 @@ namespace MODEL
 
             private global::System.Data.DataColumn columnSelected;
 
-            private T_OperateCostPayAbleBillRowChangeEventHandler qa;
+            private T_OperateCostPayAbleBillRowChangeEventHandler rowChangingHandler;
 
-            private T_OperateCostPayAbleBillRowChangeEventHandler qb;
+            private T_OperateCostPayAbleBillRowChangeEventHandler rowChangedHandler;
 
-            private T_OperateCostPayAbleBillRowChangeEventHandler qc;
+            private T_OperateCostPayAbleBillRowChangeEventHandler rowDeletingHandler;
 
-            private T_OperateCostPayAbleBillRowChangeEventHandler qd;
+            private T_OperateCostPayAbleBillRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_OperateCostPayAbleBillDataTable() {
@@ -591,12 +591,12 @@ namespace MODEL
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qa = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.qa, value)));
+                    this.rowChangingHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qa = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.qa, value)));
+                    this.rowChangingHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
 
@@ -604,12 +604,12 @@ namespace MODEL
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qb = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.qb, value)));
+                    this.rowChangedHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qb = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.qb, value)));
+                    this.rowChangedHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
 
@@ -617,12 +617,12 @@ namespace MODEL
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qc = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.qc, value)));
+                    this.rowDeletingHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qc = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.qc, value)));
+                    this.rowDeletingHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
 
@@ -630,12 +630,12 @@ namespace MODEL
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qd = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.qd, value)));
+                    this.rowDeletedHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qd = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.qd, value)));
+                    this.rowDeletedHandler = ((T_OperateCostPayAbleBillRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
 
@@ -795,9 +795,9 @@ namespace MODEL
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if ((this.qb != null))
+                if ((this.rowChangedHandler != null))
                 {
-                    this.qb(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
                 }
             }
 
@@ -805,9 +805,9 @@ namespace MODEL
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if ((this.qa != null))
+                if ((this.rowChangingHandler != null))
                 {
-                    this.qa(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
                 }
             }
 
@@ -815,9 +815,9 @@ namespace MODEL
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if ((this.qd != null))
+                if ((this.rowDeletedHandler != null))
                 {
-                    this.qd(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
                 }
             }
 
@@ -825,9 +825,9 @@ namespace MODEL
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if ((this.qc != null))
+                if ((this.rowDeletingHandler != null))
                 {
-                    this.qc(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new T_OperateCostPayAbleBillRowChangeEvent(((T_OperateCostPayAbleBillRow)(e.Row)), e.Action));
                 }
             }
 

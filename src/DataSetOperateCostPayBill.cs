@@ -9,13 +9,13 @@ namespace MODEL {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_attemperPayMoneyDetailsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
-            private T_attemperPayMoneyDetailsRowChangeEventHandler qm;
+            private T_attemperPayMoneyDetailsRowChangeEventHandler rowChangingHandler;
 
-            private T_attemperPayMoneyDetailsRowChangeEventHandler qn;
+            private T_attemperPayMoneyDetailsRowChangeEventHandler rowChangedHandler;
 
-            private T_attemperPayMoneyDetailsRowChangeEventHandler qo;
+            private T_attemperPayMoneyDetailsRowChangeEventHandler rowDeletingHandler;
 
-            private T_attemperPayMoneyDetailsRowChangeEventHandler qp;
+            private T_attemperPayMoneyDetailsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_attemperPayMoneyDetailsDataTable() {
@@ -66,12 +66,12 @@ namespace MODEL {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qm = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qm, value)));
+                    this.rowChangingHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qm = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qm, value)));
+                    this.rowChangingHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
 
@@ -79,12 +79,12 @@ namespace MODEL {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qn = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qn, value)));
+                    this.rowChangedHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qn = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qn, value)));
+                    this.rowChangedHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
 
@@ -92,12 +92,12 @@ namespace MODEL {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qo = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qo, value)));
+                    this.rowDeletingHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qo = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qo, value)));
+                    this.rowDeletingHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
 
@@ -105,12 +105,12 @@ namespace MODEL {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qp = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.qp, value)));
+                    this.rowDeletedHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qp = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.qp, value)));
+                    this.rowDeletedHandler = ((T_attemperPayMoneyDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
 
@@ -162,24 +162,24 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.qn != null)) {
-                    this.qn(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.qm != null)) {
-                    this.qm(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.qp != null)) {
-                    this.qp(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -188,10 +188,10 @@ namespace MODEL {
                 // The base handler runs first, so the standard RowDeleting event has already fired
                 // before the typed notification below.
                 base.OnRowDeleting(e);
-                if ((this.qo != null)) {
+                if ((this.rowDeletingHandler != null)) {
                     // The row is cast to the typed row class. Rows in this table are always
                     // created through the typed row builder, so the cast holds.
-                    this.qo(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new T_attemperPayMoneyDetailsRowChangeEvent(((T_attemperPayMoneyDetailsRow)(e.Row)), e.Action));
                 }
             }
             

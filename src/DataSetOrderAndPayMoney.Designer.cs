@@ -560,13 +560,13 @@ namespace MODEL {
             
             private global::System.Data.DataColumn columnSumVolume;
             
-            private V_OrderAndPayMoneyRowChangeEventHandler oy;
+            private V_OrderAndPayMoneyRowChangeEventHandler rowChangingHandler;
             
-            private V_OrderAndPayMoneyRowChangeEventHandler oz;
+            private V_OrderAndPayMoneyRowChangeEventHandler rowChangedHandler;
             
-            private V_OrderAndPayMoneyRowChangeEventHandler pa;
+            private V_OrderAndPayMoneyRowChangeEventHandler rowDeletingHandler;
             
-            private V_OrderAndPayMoneyRowChangeEventHandler pb;
+            private V_OrderAndPayMoneyRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_OrderAndPayMoneyDataTable() {
@@ -1750,44 +1750,44 @@ namespace MODEL {
             public event V_OrderAndPayMoneyRowChangeEventHandler V_OrderAndPayMoneyRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oy += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oy -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_OrderAndPayMoneyRowChangeEventHandler V_OrderAndPayMoneyRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oz += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oz -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_OrderAndPayMoneyRowChangeEventHandler V_OrderAndPayMoneyRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pa += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pa -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_OrderAndPayMoneyRowChangeEventHandler V_OrderAndPayMoneyRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pb += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pb -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

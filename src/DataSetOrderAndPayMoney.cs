@@ -35,32 +35,32 @@ namespace MODEL {
             [DebuggerNonUserCode()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.oz != null)) {
-                    this.oz(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.oy != null)) {
-                    this.oy(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.pb != null)) {
-                    this.pb(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.pa != null)) {
-                    this.pa(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_OrderAndPayMoneyRowChangeEvent(((V_OrderAndPayMoneyRow)(e.Row)), e.Action));
                 }
             }
             

@@ -446,13 +446,13 @@ namespace MODEL {
 
             private global::System.Data.DataColumn columnTheirRange;
 
-            private T_SumOperateCostPayAbleInfoRowChangeEventHandler vx;
+            private T_SumOperateCostPayAbleInfoRowChangeEventHandler rowChangingHandler;
 
-            private T_SumOperateCostPayAbleInfoRowChangeEventHandler vy;
+            private T_SumOperateCostPayAbleInfoRowChangeEventHandler rowChangedHandler;
 
-            private T_SumOperateCostPayAbleInfoRowChangeEventHandler vz;
+            private T_SumOperateCostPayAbleInfoRowChangeEventHandler rowDeletingHandler;
 
-            private T_SumOperateCostPayAbleInfoRowChangeEventHandler wa;
+            private T_SumOperateCostPayAbleInfoRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_SumOperateCostPayAbleInfoDataTable() {
@@ -1034,44 +1034,44 @@ namespace MODEL {
             public event T_SumOperateCostPayAbleInfoRowChangeEventHandler T_SumOperateCostPayAbleInfoRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.vx += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.vx -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_SumOperateCostPayAbleInfoRowChangeEventHandler T_SumOperateCostPayAbleInfoRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.vy += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.vy -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_SumOperateCostPayAbleInfoRowChangeEventHandler T_SumOperateCostPayAbleInfoRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.vz += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.vz -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_SumOperateCostPayAbleInfoRowChangeEventHandler T_SumOperateCostPayAbleInfoRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.wa += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.wa -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -1459,32 +1459,32 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.vy != null)) {
-                    this.vy(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.vx != null)) {
-                    this.vx(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.wa != null)) {
-                    this.wa(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.vz != null)) {
-                    this.vz(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_SumOperateCostPayAbleInfoRowChangeEvent(((T_SumOperateCostPayAbleInfoRow)(e.Row)), e.Action));
                 }
             }
             

@@ -37,32 +37,32 @@ namespace MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.it != null)) {
-                    this.it(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ir != null)) {
-                    this.ir(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.iv != null)) {
-                    this.iv(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.iu != null)) {
-                    this.iu(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_ReceivableTransportInformationRowChangeEvent(((V_ReceivableTransportInformationRow)(e.Row)), e.Action));
                 }
             }
             

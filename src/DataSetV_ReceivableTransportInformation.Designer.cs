@@ -571,13 +571,13 @@ namespace MODEL {
             
             private global::System.Data.DataColumn columnExchange_Rate;
             
-            private V_ReceivableTransportInformationRowChangeEventHandler ir;
+            private V_ReceivableTransportInformationRowChangeEventHandler rowChangingHandler;
             
-            private V_ReceivableTransportInformationRowChangeEventHandler it;
+            private V_ReceivableTransportInformationRowChangeEventHandler rowChangedHandler;
             
-            private V_ReceivableTransportInformationRowChangeEventHandler iu;
+            private V_ReceivableTransportInformationRowChangeEventHandler rowDeletingHandler;
             
-            private V_ReceivableTransportInformationRowChangeEventHandler iv;
+            private V_ReceivableTransportInformationRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_ReceivableTransportInformationDataTable() {
@@ -1758,44 +1758,44 @@ namespace MODEL {
             public event V_ReceivableTransportInformationRowChangeEventHandler V_ReceivableTransportInformationRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ir += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ir -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_ReceivableTransportInformationRowChangeEventHandler V_ReceivableTransportInformationRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.it += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.it -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_ReceivableTransportInformationRowChangeEventHandler V_ReceivableTransportInformationRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.iu += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.iu -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_ReceivableTransportInformationRowChangeEventHandler V_ReceivableTransportInformationRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.iv += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.iv -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
