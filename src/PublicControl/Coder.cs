@@ -6,16 +6,12 @@ namespace MODEL.PublicControl
     {
         public static byte[] Code(byte[] data)
         {
-            byte[] data1 = null;
-            data1 = data;
-            return data1;
+            return data;
         }
 
         public static byte[] Decode(byte[] data)
         {
-            byte[] data1 = null;
-            data1 = data;
-            return data1;
+            return data;
         }
     }
 }
