@@ -62,6 +62,7 @@ namespace MODEL.PublicControl
 
                 MemoryStream ms_1 = new MemoryStream(b);
                 IFormatter bf_1 = new BinaryFormatter();
+                bf_1.Binder = new TransferSerializationBinder();
 
                 object result_obj = bf_1.Deserialize(ms_1);
                 DataSet DataSetResult = (DataSet)result_obj;

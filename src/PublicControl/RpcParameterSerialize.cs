@@ -56,6 +56,7 @@ namespace MODEL.PublicControl
 
                 MemoryStream ms_1 = new MemoryStream(b);
                 BinaryFormatter frm_1 = new BinaryFormatter();
+                frm_1.Binder = new TransferSerializationBinder();
 
                 object result_obj = frm_1.Deserialize(ms_1);
                 RpcParameter Result = (RpcParameter)result_obj;

@@ -50,6 +50,23 @@ namespace MODEL.Tests
             Assert.Null(RpcParameterSerialize.Deserialize(new byte[] { 1, 2, 3 }, false));
         }
 
+        [Serializable]
+        class NotATransferType
+        {
+        }
+
+        [Fact]
+        public void TypesOutsideTheTransferAreRefused()
+        {
+            var ds = Orders();
+            ds.RemotingFormat = SerializationFormat.Binary;
+            ds.Tables[0].Columns.Add("Note", typeof(object));
+            ds.Tables[0].Rows[0]["Note"] = new NotATransferType();
+            Assert.Null(DataSetSerialize.Deserialize(DataSetSerialize.Serialize(ds, false), false));
+            var call = new RpcParameter("OrderManage", "SaveOrder", new NotATransferType(), null);
+            Assert.Null(RpcParameterSerialize.Deserialize(RpcParameterSerialize.Serialize(call, false), false));
+        }
+
         [Fact]
         public void RemoteCallsCarryTheirParameterAndDataSet()
         {

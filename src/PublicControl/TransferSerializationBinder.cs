@@ -1,0 +1,40 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Reflection;
+using System.Runtime.Serialization;
+
+namespace MODEL.PublicControl
+{
+    /// <summary>
+    /// 反序列化时只放行传输中的类型：本程序集的类型、DataSet 和 DataTable 及其序列化用到的类型，
+    /// 其他类型一律拒绝
+    /// </summary>
+    internal class TransferSerializationBinder : SerializationBinder
+    {
+        private static readonly Type[] AllowedTypes =
+        {
+            typeof(DataSet), typeof(DataTable), typeof(PropertyCollection), typeof(SerializationFormat),
+            typeof(SchemaSerializationMode), typeof(Version), typeof(ArrayList), typeof(BitArray), typeof(Hashtable), typeof(Guid)
+        };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            string assembly = new AssemblyName(assemblyName).Name;
+            if (assembly == typeof(RpcParameter).Assembly.GetName().Name || assembly == "System.Data" || assembly == "mscorlib")
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, false);
+                Type element = type;
+                while (element != null && element.HasElementType)
+                {
+                    element = element.GetElementType();
+                }
+                if (element != null && (element.Assembly == typeof(RpcParameter).Assembly || Array.IndexOf(AllowedTypes, element) >= 0))
+                {
+                    return type;
+                }
+            }
+            throw new SerializationException("不允许反序列化的类型: " + typeName + ", " + assemblyName);
+        }
+    }
+}
