@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Reflection;
 using System.Runtime.Serialization;
 
 namespace MODEL.PublicControl
@@ -20,19 +19,10 @@ namespace MODEL.PublicControl
 
         public override Type BindToType(string assemblyName, string typeName)
         {
-            string assembly = new AssemblyName(assemblyName).Name;
-            if (assembly == typeof(RpcParameter).Assembly.GetName().Name || assembly == "System.Data" || assembly == "mscorlib")
+            Type type = Type.GetType(typeName + ", " + assemblyName, false);
+            if (type != null && (type.Assembly == typeof(RpcParameter).Assembly || Array.IndexOf(AllowedTypes, type) >= 0))
             {
-                Type type = Type.GetType(typeName + ", " + assemblyName, false);
-                Type element = type;
-                while (element != null && element.HasElementType)
-                {
-                    element = element.GetElementType();
-                }
-                if (element != null && (element.Assembly == typeof(RpcParameter).Assembly || Array.IndexOf(AllowedTypes, element) >= 0))
-                {
-                    return type;
-                }
+                return type;
             }
             throw new SerializationException("不允许反序列化的类型: " + typeName + ", " + assemblyName);
         }
